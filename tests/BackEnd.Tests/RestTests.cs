@@ -1,4 +1,8 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
 using Jaldato.KTAREST;
+using JaldatoCollector;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -35,6 +39,39 @@ namespace BackEnd.Tests
             Assert.False(rest.RESTData.Status);
             Assert.Equal(0, rest.RESTData.StatusCode);
             Assert.False(string.IsNullOrEmpty(rest.RESTData.Response));
+        }
+
+        [Fact]
+        public void ReadDataPackageReturnsTheCachedDataAndTimeCollected()
+        {
+            REST rest = new REST("http://kta", "TotalAgility", "admin", "secret", "", 10);
+            string action = Guid.NewGuid().ToString();
+            string file = Utility.GetDataPackageFileWithPath("TotalAgility", new[] { "site", "http://kta", "admin", action, "all" });
+            DateTime collected = new DateTime(2024, 5, 2, 9, 15, 0, DateTimeKind.Utc);
+            using (XmlWriter writer = XmlWriter.Create(file))
+            {
+                writer.WriteStartElement("DataPackage");
+                writer.WriteAttributeString("TimeCollected", XmlConvert.ToString(collected, XmlDateTimeSerializationMode.RoundtripKind));
+                writer.WriteAttributeString("ResponseTime", "0.25");
+                new XmlSerializer(typeof(KTARESTData)).Serialize(writer, new KTARESTData { Action = action, StatusCode = 200, Response = "{}" });
+                writer.WriteEndElement();
+            }
+
+            Assert.True(rest.ReadDataPackage("site", action, "all", out string errorMsg), errorMsg);
+            Assert.Equal(file, rest.XmlFile);
+            Assert.Equal(collected, rest.TimeCollected);
+            Assert.Equal(0.25, rest.ResponseTime);
+            Assert.Equal(action, rest.RESTData.Action);
+            Assert.Equal(200, rest.RESTData.StatusCode);
+        }
+
+        [Fact]
+        public void ReadDataPackageIsFalseWithoutAPackage()
+        {
+            REST rest = new REST("http://kta", "TotalAgility", "admin", "secret", "", 10);
+
+            Assert.False(rest.ReadDataPackage("site", Guid.NewGuid().ToString(), "all", out string errorMsg));
+            Assert.Null(rest.RESTData);
         }
     }
 }

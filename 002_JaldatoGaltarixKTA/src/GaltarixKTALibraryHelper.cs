@@ -562,8 +562,8 @@ namespace Jaldato.GaltarixKTA
             _shell = shell;
 
             // Trailing backslashes let later code append file names directly to these folders.
-            Globals.Instance.JaldatoInstallDir = Utility.DoAppendTrailingBackSlash(JaldatoSystem.Settings.Instance.QueryValue("InstallDirectory"));
-            Globals.JaldatoWebTestDir = Utility.DoAppendTrailingBackSlash(JaldatoSystem.Settings.Instance.QueryValue("WebTestDirectory"));
+            Globals.Instance.JaldatoInstallDir = JaldatoSystem.UserInterface.Utility.DoAppendTrailingBackSlash(JaldatoSystem.Settings.Instance.QueryValue("InstallDirectory"));
+            Globals.JaldatoWebTestDir = JaldatoSystem.UserInterface.Utility.DoAppendTrailingBackSlash(JaldatoSystem.Settings.Instance.QueryValue("WebTestDirectory"));
 
             // A resource that is already named means names are not generated automatically.
             if (Globals.theResource.Trim().Length> 0)

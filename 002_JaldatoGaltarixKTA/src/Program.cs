@@ -57,7 +57,7 @@ namespace Jaldato.GaltarixKTA
 
             Globals.Instance.theLogger.Error("Exception: " + msg);
 
-            Utility.DoShowErrorDialog(null, msg, Resources.strWizTitle);
+            JaldatoSystem.UserInterface.Utility.DoShowErrorDialog(null, msg, Resources.strWizTitle);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Jaldato.GaltarixKTA
             globals.refreshDelegate = refreshDelegate;
 
             // Create the wizard dialog and open it modally.
-            KTA_Manager wizard = KTA_Manager.CreateShell();
+            Form wizard = KTA_Manager.CreateShell();
             // The wizard's result is passed back unchanged to the host that opened it.
             DialogResult dr = wizard.ShowDialog(owner);
             return dr;

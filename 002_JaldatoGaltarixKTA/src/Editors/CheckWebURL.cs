@@ -40,7 +40,7 @@ namespace Jaldato.GaltarixKTA.Editors
         {
             InitializeComponent();
 
-            if (Utility.InDesignMode) return;
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode) return;
         }
         #endregion
 

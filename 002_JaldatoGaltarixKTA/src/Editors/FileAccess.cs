@@ -44,7 +44,7 @@ namespace Jaldato.GaltarixKTA.Editors
             InitializeComponent();
 
             // Designer mode skips hooking up the browse button and autocomplete.
-            if (Utility.InDesignMode)
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode)
                 return;
 
             this.ctlPath.TheTextBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
@@ -75,11 +75,11 @@ namespace Jaldato.GaltarixKTA.Editors
             errMsg = string.Empty;
             if (string.IsNullOrEmpty(theControl.Text))
             {
-                errMsg = string.Format(Resources.strErrMustEnterValue, Utility.RemoveTrailingColon(lblPath.Text));
+                errMsg = string.Format(Resources.strErrMustEnterValue, JaldatoSystem.UserInterface.Utility.RemoveTrailingColon(lblPath.Text));
                 return false;
             }
 
-            if (_settings.ShowThreshold && !ctlThreshold.isValid(ref theControl, ref errMsg))
+            if (_settings.ShowThreshold && !ctlThreshold.isValid(ref theControl, out errMsg))
                 return false;
 
             if (_settings.ShowDateTimeNumber && !dateTimeNumberResponse.isValid(ref theControl, ref errMsg))
@@ -190,7 +190,7 @@ namespace Jaldato.GaltarixKTA.Editors
                     // An empty or malformed path throws here, so the dialog just opens at its own
                     // default folder.
                     folderBrowserDialog.SelectedPath =
-                        Utility.DoAppendTrailingBackSlash(Path.GetDirectoryName(this.ctlPath.Text));
+                        JaldatoSystem.UserInterface.Utility.DoAppendTrailingBackSlash(Path.GetDirectoryName(this.ctlPath.Text));
                 }
                 catch
                 {

@@ -50,7 +50,7 @@ namespace Jaldato.GaltarixKTA.Editors
 
             // Stops here in the designer so runtime setup such as the folder list and limits is
             // not applied at design time.
-            if (Utility.InDesignMode) return;
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode) return;
 
             spinThreshold.Minimum = 0;
             // The minimum of 0 rejects negative thresholds, and the maximum of decimal.MaxValue

@@ -22,7 +22,7 @@ namespace Jaldato.GaltarixKTA.Editors
             InitializeComponent();
 
             // Returns in the designer, although there is no further setup after this point.
-            if (Utility.InDesignMode) return;
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode) return;
         }
         #endregion
         #region Public Properties

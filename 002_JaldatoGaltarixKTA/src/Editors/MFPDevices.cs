@@ -14,7 +14,7 @@ namespace Jaldato.GaltarixKTA.Editors
         {
             InitializeComponent();
 
-            if (Utility.InDesignMode)
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode)
                 return;
         }
 

@@ -26,7 +26,7 @@ namespace Jaldato.GaltarixKTA.Editors
             InitializeComponent();
 
             // Nothing runs after this, so the designer and runtime paths behave the same.
-            if (Utility.InDesignMode) return;
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode) return;
         }
         #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JaldatoSystem.UserInterface.WizardEditors;
-using JaldatoSystem.Logging;
 using JaldatoSystem.UserInterface;
 using Jaldato.GaltarixKTA.Properties;
 
@@ -16,7 +15,7 @@ namespace Jaldato.GaltarixKTA.Editors
 
             // Design mode returns here so the designer never configures the picker's provider
             // options.
-            if (Utility.InDesignMode)
+            if (JaldatoSystem.UserInterface.Utility.InDesignMode)
                 return;
 
             this.databasePicker.ShowProvider = true;

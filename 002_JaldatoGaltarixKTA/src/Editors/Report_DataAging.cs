@@ -25,7 +25,7 @@ namespace Jaldato.GaltarixKTA.Editors
 
 			// Skips picker setup when the designer hosts the control, so only runtime instances
 			// configure the database provider.
-			if (Utility.InDesignMode) return;
+			if (JaldatoSystem.UserInterface.Utility.InDesignMode) return;
 
 			databasePicker.ShowProvider = true;
 			databasePicker.ProviderAvailability =
@@ -60,13 +60,13 @@ namespace Jaldato.GaltarixKTA.Editors
 			// the field to focus; the base check runs only when both local checks pass.
 			if (string.IsNullOrEmpty(theControl.Text))
 			{
-				errMsg = string.Format(Res.strErrMustEnterValue, Utility.RemoveTrailingColon(lblHost.Text));
+				errMsg = string.Format(Res.strErrMustEnterValue, JaldatoSystem.UserInterface.Utility.RemoveTrailingColon(lblHost.Text));
 				return false;
 			}
 			theControl = databasePicker;
 			if (null == databasePicker.SelectedSettings)
 			{
-				errMsg = string.Format(Res.strErrMustEnterValue, Utility.RemoveTrailingColon(lblSettings.Text));
+				errMsg = string.Format(Res.strErrMustEnterValue, JaldatoSystem.UserInterface.Utility.RemoveTrailingColon(lblSettings.Text));
 				return false;
 			}
 			return base.IsValid(out theControl, out errMsg);

@@ -4,14 +4,11 @@ using System.Windows.Forms;
 
 using JaldatoSystem;
 using JaldatoSystem.Wizard;
-using JaldatoSystem.Logging;
 using JaldatoSystem.UserInterface;
 using JaldatoSystem.UserInterface.WizardEditors;
-using JaldatoSystem.Backend.IntrusionLoginMonitoring;
 using JaldatoSystem.ExtensionMethods;
 
 using Jaldato.GaltarixKTA;
-using Jaldato.GaltarixKTA.JaldatoBackEnd;
 using Jaldato.GaltarixKTA.Editors;
 
 namespace Jaldato.GaltarixKTA.Tests
@@ -133,7 +130,7 @@ namespace Jaldato.GaltarixKTA.Tests
             GetUserNameAndPassword(out userId, out password, out domain);
             // When debug is off, the flag is empty, but the Debug parameter is still sent with no
             // value.
-            string debugStr = debug ? AddRunTestBase.DebugFlag : String.Empty;
+            string debugStr = debug ? DebugFlag : String.Empty;
 
             Enums.ImportConnectorTest test = Globals.ImportConnector.currentTest;
 

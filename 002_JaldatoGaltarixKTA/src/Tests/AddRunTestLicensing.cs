@@ -52,7 +52,7 @@ namespace Jaldato.GaltarixKTA.Tests
                 case Enums.LicensingTest.VolumeLicense:
                     LicenseUsageSettings VolumeLicenseMonitortheSettings = Globals.Licensing.LicenseSettings;
                     url = "http://" + Globals.testWebServer + "/JaldatoTests/Galtarix/CheckPageLicenseCount.aspx";
-                    postData = LicenseUsage.GetUrlPostDataString(VolumeLicenseMonitortheSettings.Thresholds, true) +
+                    postData = DataModel.LicenseUsage.GetUrlPostDataString(VolumeLicenseMonitortheSettings.Thresholds, true) +
                         "&Server=" + VolumeLicenseMonitortheSettings.ServerName +
                         "&Metric=" + Globals.metric1Name +
                         "&Timeout=" + Jaldato.GaltarixKTA.Globals.Instance.testTimeout.ToString() +
@@ -61,7 +61,7 @@ namespace Jaldato.GaltarixKTA.Tests
                 case Enums.LicensingTest.StationLicense:
                     LicenseUsageSettings StationLicenseMonitortheSettings = Globals.Licensing.LicenseSettings;
                     url = "http://" + Globals.testWebServer + "/JaldatoTests/Galtarix/CheckStationCount.aspx";
-                    postData = LicenseUsage.GetUrlPostDataString(StationLicenseMonitortheSettings.Thresholds, false) +
+                    postData = DataModel.LicenseUsage.GetUrlPostDataString(StationLicenseMonitortheSettings.Thresholds, false) +
                         "&Server=" + StationLicenseMonitortheSettings.ServerName +
                         "&Metric=" + Globals.metric1Name +
                         "&Metric2=" + Globals.metric2Name +

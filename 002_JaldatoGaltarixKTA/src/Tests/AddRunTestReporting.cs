@@ -4,14 +4,11 @@ using System.Windows.Forms;
 
 using JaldatoSystem;
 using JaldatoSystem.Wizard;
-using JaldatoSystem.Logging;
 using JaldatoSystem.UserInterface;
 using JaldatoSystem.UserInterface.WizardEditors;
-using JaldatoSystem.Backend.IntrusionLoginMonitoring;
 using JaldatoSystem.ExtensionMethods;
 
 using Jaldato.GaltarixKTA;
-using Jaldato.GaltarixKTA.JaldatoBackEnd;
 using Jaldato.GaltarixKTA.Editors;
 
 namespace Jaldato.GaltarixKTA.Tests
@@ -92,7 +89,7 @@ namespace Jaldato.GaltarixKTA.Tests
             string password;
             string domain;
             GetUserNameAndPassword(out userId, out password, out domain);
-            string debugStr = debug ? AddRunTestBase.DebugFlag : String.Empty;
+            string debugStr = debug ? DebugFlag : String.Empty;
 
             Enums.ReportingTest currentTest = Globals.Reporting.currentTest;
 

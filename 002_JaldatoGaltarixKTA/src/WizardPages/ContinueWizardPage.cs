@@ -86,7 +86,7 @@ public class ContinueWizardPage : UserControl, IWizardPage
 		picHeading = new PictureBox();
 		linkDone = new LinkLabel();
 		linkMoreTests = new LinkLabel();
-		picHeading.BeginInit();
+		((ISupportInitialize)picHeading).BeginInit();
 		SuspendLayout();
 		componentResourceManager.ApplyResources(lblHeading, "lblHeading");
 		lblHeading.AutoEllipsis = true;
@@ -113,7 +113,7 @@ public class ContinueWizardPage : UserControl, IWizardPage
 		Controls.Add(linkDone);
 		Controls.Add(linkMoreTests);
 		Name = "ContinueWizardPage";
-		picHeading.EndInit();
+		((ISupportInitialize)picHeading).EndInit();
 		ResumeLayout(performLayout: false);
 		PerformLayout();
 	}

@@ -87,7 +87,6 @@ namespace Jaldato.GaltarixKTA.WizardPages
             this.theEditorContainer.Controls.Add(_editorReportAgeCount = new ReportAgeCount());
             this.theEditorContainer.Controls.Add(_editorReportRecordCount = new ReportRecordCount());
             this.theEditorContainer.Controls.Add(_editorExchangeCounts = new ExchangeCounts());
-            this.theEditorContainer.Controls.Add(_editorReportRecordCount = new ReportRecordCount());
             this.theEditorContainer.Controls.Add(_editorFileAccess = new FileAccess());
             this.theEditorContainer.Controls.Add(_editorUrlWithThreshold = new UrlWithThreshold());
             this.theEditorContainer.Controls.Add(_editorCheckPort = new CheckPortListening());
@@ -846,6 +845,7 @@ namespace Jaldato.GaltarixKTA.WizardPages
                         case Enums.ClientsTest.DeviceManagerLogin:
                             Globals.Clients.LoginSettings.LabelOption1 = "KTA version 7.7 or 7.8";
                             Globals.Clients.LoginSettings.ShowOption1 = false;
+                            Globals.Clients.LoginSettings.UseOption1 = false;
                             Globals.Clients.LoginSettings.ShowOption2 = true;
                             Globals.Clients.LoginSettings.UseOption2 = true;
                             break;

@@ -77,7 +77,7 @@ namespace Jaldato.GaltarixKTA.WizardPages
             _currentTest = Globals.CurrentTest;
             txtResponse.Text = JaldatoSystem.UserInterface.Utility.TruncateString(_currentTest.ExpectedResponse, 255);
             txtTestDescription.Text = _currentTest.GenerateTestDescription();
-            txtResourceName.Text = _currentTest.GenerateResourceName();
+            txtResourceName.Text = Globals.optAutoGenerate ? _currentTest.GenerateResourceName() : Globals.theResource;
             debugOptionUserControl1.Debug = Globals.debug;
             DoSetMetricUI();
         }

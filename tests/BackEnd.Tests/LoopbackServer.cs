@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace BackEnd.Tests
 {
-    /// <summary>An HttpListener on a free loopback port that records each request and answers with a fixed status and body.</summary>
+    /// <summary>An HttpListener on a free loopback port (or the port given) that records each request and answers with a fixed status and body.</summary>
     public sealed class LoopbackServer : IDisposable
     {
         public class Request { public string Method, Path, Query, ContentType, Body; }
@@ -19,9 +19,9 @@ namespace BackEnd.Tests
         public string Answer = "OK";
         public string Url { get; }
 
-        public LoopbackServer()
+        public LoopbackServer(int port = 0)
         {
-            Url = $"http://localhost:{FreePort()}";
+            Url = $"http://localhost:{(port == 0 ? FreePort() : port)}";
             _listener.Prefixes.Add(Url + "/");
             _listener.Start();
             Task.Run(Serve);

@@ -19,16 +19,23 @@ namespace Jaldato.GaltarixKTA.DataModel
 
     /// <summary>
     /// Threshold rows for the licensing tests: volume licensing compares with ">=" and station
-    /// licensing with "&lt;=". Each kind keeps its own rows, so switching tests keeps what was
-    /// entered.
+    /// licensing with "&lt;=". Each kind keeps its own rows for the wizard session (Globals.Instance),
+    /// so switching tests keeps what was entered and a new session starts empty.
     /// </summary>
     public static class LicenseUsage
     {
-        private static readonly BindingList<LicenseThreshold> _thresholdsGE = new BindingList<LicenseThreshold>();
-        private static readonly BindingList<LicenseThreshold> _thresholdsLE = new BindingList<LicenseThreshold>();
+        private static Globals _session;
+        private static BindingList<LicenseThreshold> _thresholdsGE;
+        private static BindingList<LicenseThreshold> _thresholdsLE;
 
         public static object Thresholds(bool isGE)
         {
+            if (_session != Globals.Instance)
+            {
+                _session = Globals.Instance;
+                _thresholdsGE = new BindingList<LicenseThreshold>();
+                _thresholdsLE = new BindingList<LicenseThreshold>();
+            }
             return isGE ? _thresholdsGE : _thresholdsLE;
         }
 

@@ -62,7 +62,7 @@ namespace JaldatoSystem.UserInterface.WizardEditors
         internal static bool IsEntered(Control field, Label label, out Control theControl, out string errMsg)
         {
             theControl = field;
-            errMsg = field.Text.Trim().Length == 0 ? $"Please enter a value for {label.Text.RemoveTrailingColon()}." : null;
+            errMsg = field.Text.Trim().Length == 0 ? $"Please enter a value for '{label.Text.RemoveTrailingColon()}'." : null;
             return errMsg == null;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using JaldatoSystem.ExtensionMethods;
 
 namespace Jaldato.GaltarixKTA.DataModel
 {
@@ -47,8 +48,8 @@ namespace Jaldato.GaltarixKTA.DataModel
         {
             string op = isGE ? ">=" : "<=";
             IEnumerable<LicenseThreshold> rows = (thresholds as IEnumerable<LicenseThreshold>) ?? Enumerable.Empty<LicenseThreshold>();
-            return "Thresholds=" + Uri.EscapeDataString(string.Join(";",
-                rows.Where(row => !string.IsNullOrEmpty(row.Name)).Select(row => row.Name + "," + op + "," + row.Threshold)));
+            return "Thresholds=" + string.Join(";",
+                rows.Where(row => !string.IsNullOrEmpty(row.Name)).Select(row => row.Name + "," + op + "," + row.Threshold)).EscapeDataString();
         }
     }
 }

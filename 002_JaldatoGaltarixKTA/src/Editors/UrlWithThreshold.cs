@@ -42,7 +42,7 @@ namespace Jaldato.GaltarixKTA.Editors
             get
             {
                 var types = MediaTypes.Split(',').Select(type => type.Trim()).Where(type => type.Length > 0).DefaultIfEmpty(string.Empty);
-                return Uri.EscapeDataString(string.Join(";", types.Select(type => type + "," + Operator + "," + Threshold)));
+                return string.Join(";", types.Select(type => type + "," + Operator + "," + Threshold)).EscapeDataString();
             }
         }
     }

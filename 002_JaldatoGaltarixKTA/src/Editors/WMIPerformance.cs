@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using Jaldato.GaltarixKTA.Properties;
 
+using JaldatoSystem.ExtensionMethods;
 using JaldatoSystem.UserInterface;
 using JaldatoSystem.UserInterface.WizardEditors;
 
@@ -46,7 +47,7 @@ namespace Jaldato.GaltarixKTA.Editors
         /// </summary>
         public string ThresholdsUrl
         {
-            get { return Uri.EscapeDataString(string.Join(";", Thresholds.Select(t => t.Name + "," + t.Low + "," + t.High))); }
+            get { return string.Join(";", Thresholds.Select(t => t.Name + "," + t.Low + "," + t.High)).EscapeDataString(); }
         }
 
         /// <summary>

@@ -159,20 +159,46 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void LicensingVolumeSendsTheServerAndTheThresholdRowsEntered()
+        public void LicensingVolumeListsTheVolumeLicencesOfTheCachedHostAndSendsTheirThresholds()
         {
+            string host = Globals.Instance.CachedHost = "kta-lic-" + Guid.NewGuid().ToString("N");
+            string file = LicenseFile(host);
+            File.WriteAllLines(file, new[] { "Volume|V1|Production pages|120", "Station|S1|Scan stations|4", "Volume|V2|Test pages|7" });
+
             SelectTestWizardPage select = Open(Component.Licensing, 0);
             EditorBase editor = Editor(select);
-            Get<TextBox>(editor, "_txtServerName").Text = "kta-lic";
+            Get<TextBox>(editor, "_txtServerName").Text = host;
             DataGridView grid = Get<DataGridView>(Get<Thresholds>(editor, "thresholdsEditor"), "theGrid");
-            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];    // the user steps into the grid's new row
-            grid.Rows[0].Cells[0].Value = "Production";
-            grid.Rows[0].Cells[1].Value = 1000;
-            grid.Rows[0].Cells[1].Value = 1000;
+            Assert.Equal(new object[] { "Production pages", "Test pages" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
+            Assert.True(grid.Columns["Used"].ReadOnly);
+            grid.Rows[0].Cells["Threshold"].Value = 1000;
 
             (string url, string postData) = Build(select);
             Assert.Equal("http://localhost/JaldatoTests/Galtarix/CheckPageLicenseCount.aspx", url);
-            Assert.Equal("Thresholds=Production%2C%3E%3D%2C1000&Server=kta-lic&Metric=&Timeout=60&Debug=", postData);
+            Assert.Equal("Thresholds=Production%20pages%2C%3E%3D%2C1000%3BTest%20pages%2C%3E%3D%2C0&Server=" + host + "&Metric=&Timeout=60&Debug=", postData);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void LicensingOnAHostWithoutLicenceInformationShowsTheErrorAndListsNoRows()
+        {
+            Globals.Instance.CachedHost = "kta-nolic-" + Guid.NewGuid().ToString("N");
+            List<string> dialogs = new List<string>();
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                // The error dialog is modal: close it as the user would and note its caption.
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != _shell && f.Modal).ToList())
+                    {
+                        dialogs.Add(dialog.Text);
+                        dialog.Close();
+                    }
+                };
+                closer.Start();
+                Assert.Empty((IEnumerable<Jaldato.GaltarixKTA.DataModel.LicenseThreshold>)Jaldato.GaltarixKTA.DataModel.LicenseUsage.Thresholds(false));
+            }
+            Assert.Equal(new[] { Resources.strWizTitle }, dialogs);
         }
 
         [Fact]
@@ -284,6 +310,14 @@ namespace BackEnd.Tests
             object[] args = { Globals.Instance.debug, null, null };
             Assert.True((bool)typeof(AddRunTestBase).GetMethod("FormURLandPostData", Private).Invoke(Globals.Instance.CurrentTest, args));
             return ((string)args[1], (string)args[2]);
+        }
+
+        private static string LicenseFile(string host)
+        {
+            string dataDirectory = JaldatoSystem.Settings.Instance.QueryValue("DataDirectory");
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dataDirectory.Length > 0 ? dataDirectory : "Data", "Licenses");
+            Directory.CreateDirectory(folder);
+            return Path.Combine(folder, host + ".txt");
         }
 
         private EditorBase Editor(SelectTestWizardPage select)

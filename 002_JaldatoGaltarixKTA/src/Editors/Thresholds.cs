@@ -61,7 +61,7 @@ namespace Jaldato.GaltarixKTA.Editors
 			// 
 			// theGrid
 			// 
-			this.theGrid.AllowUserToAddRows = true;
+			this.theGrid.AllowUserToAddRows = false;
 			this.theGrid.AllowUserToDeleteRows = false;
 			dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
 			this.theGrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;

@@ -1,4 +1,5 @@
 using System.IO;
+using System.ServiceModel;
 using BriroBex;
 using Jaldato.KTAREST;
 using Xunit;
@@ -29,6 +30,7 @@ namespace BackEnd.Tests
                 Assert.True(service.Login(address, "admin", "secret", false, out string errorMsg), errorMsg);
                 Assert.Equal(2, service.GetActiveJobCount());
                 service.LogOff();
+                Assert.ThrowsAny<FaultException>(() => service.GetActiveJobCount());    // the server ended the session
             }
         }
 

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.IO;
 using System.Windows.Forms;
 
@@ -92,50 +91,14 @@ namespace JaldatoSystem.UserInterface
         public static bool NoValidation => bool.TryParse(Settings.Instance.QueryValue("NoValidation"), out bool value) && value;
     }
 
-    /// <summary>The framework's stock images, drawn once.</summary>
+    /// <summary>The framework's stock images. Their art can't be had: each is a blank placeholder of its size.</summary>
     public static class KnownImages
     {
-        private static Image _settings, _done, _testDefinition;
+        public static Image Settings { get; } = new Bitmap(32, 32);
 
-        /// <summary>A cog wheel.</summary>
-        public static Image Settings => _settings ?? (_settings = Draw(32, g =>
-        {
-            using (Pen teeth = new Pen(Color.SteelBlue, 5))
-                for (int i = 0; i < 8; i++)
-                {
-                    double a = i * Math.PI / 4;
-                    g.DrawLine(teeth, 16 + (float)(9 * Math.Cos(a)), 16 + (float)(9 * Math.Sin(a)), 16 + (float)(14 * Math.Cos(a)), 16 + (float)(14 * Math.Sin(a)));
-                }
-            g.FillEllipse(Brushes.SteelBlue, 6, 6, 20, 20);
-            g.FillEllipse(Brushes.White, 12, 12, 8, 8);
-        }));
+        public static Image Done { get; } = new Bitmap(32, 32);
 
-        /// <summary>A check mark.</summary>
-        public static Image Done => _done ?? (_done = Draw(32, g =>
-        {
-            using (Pen pen = new Pen(Color.ForestGreen, 5) { StartCap = LineCap.Round, EndCap = LineCap.Round, LineJoin = LineJoin.Round })
-                g.DrawLines(pen, new[] { new Point(6, 17), new Point(13, 25), new Point(26, 7) });
-        }));
-
-        /// <summary>A sheet with lines of text.</summary>
-        public static Image TestDefinition => _testDefinition ?? (_testDefinition = Draw(48, g =>
-        {
-            g.FillRectangle(Brushes.White, 10, 4, 28, 40);
-            g.DrawRectangle(Pens.DimGray, 10, 4, 28, 40);
-            for (int y = 12; y <= 36; y += 6)
-                g.DrawLine(Pens.SteelBlue, 15, y, 33, y);
-        }));
-
-        private static Image Draw(int size, Action<Graphics> paint)
-        {
-            Bitmap bitmap = new Bitmap(size, size);
-            using (Graphics g = Graphics.FromImage(bitmap))
-            {
-                g.SmoothingMode = SmoothingMode.AntiAlias;
-                paint(g);
-            }
-            return bitmap;
-        }
+        public static Image TestDefinition { get; } = new Bitmap(48, 48);
     }
 }
 

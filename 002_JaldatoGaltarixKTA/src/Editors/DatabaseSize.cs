@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 using Jaldato.GaltarixKTA.Properties;
@@ -26,15 +25,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class DatabaseSize : EditorBase
     {
-        private DatabaseSizeSettings _settings = new DatabaseSizeSettings();
-
-        private BoldLabel lblDatabase;
-        private DatabasePicker dbPicker;
-        private CheckBox optImpersonate;
-        private BoldLabel lblThreshold;
-        private SafeNumericUpDown spinThreshold;
-        private Label lblKey;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public DatabaseSize()
         {
             InitializeComponent();
@@ -48,7 +42,12 @@ namespace Jaldato.GaltarixKTA.Editors
             spinThreshold.Maximum = int.MaxValue;
             lblKey.Text = Resources.strThresholdKey_MegaBytesGE;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Need to synchronize the Editor with the appropriate set of known credentials
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -56,6 +55,9 @@ namespace Jaldato.GaltarixKTA.Editors
             set { dbPicker.KnownCredentials = value; }
         }
 
+        /// <summary>
+        /// Need to synchronize the Editor with the appropriate set of known data source settings
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownDataSourceSettings KnownDataSourceSettings
@@ -63,6 +65,12 @@ namespace Jaldato.GaltarixKTA.Editors
             set { dbPicker.KnownDataSourceSettings = value; }
         }
 
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
         public override bool IsValid(out Control theControl, out string errMsg)
         {
             theControl = dbPicker;
@@ -83,6 +91,9 @@ namespace Jaldato.GaltarixKTA.Editors
             return base.IsValid(out theControl, out errMsg);
         }
 
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DatabaseSizeSettings Settings
@@ -105,21 +116,102 @@ namespace Jaldato.GaltarixKTA.Editors
                 spinThreshold.Value = threshold;
             }
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// The settings assigned to this editor.
+        /// </summary>
+        private DatabaseSizeSettings _settings = new DatabaseSizeSettings();
+
+        private BoldLabel lblDatabase;
+        private DatabasePicker dbPicker;
+        private CheckBox optImpersonate;
+        private BoldLabel lblThreshold;
+        private SafeNumericUpDown spinThreshold;
+        private Label lblKey;
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">True if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblDatabase = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblDatabase", TabIndex = 0, Text = "Database:" };
-            this.dbPicker = new DatabasePicker { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 17), Name = "databasePicker", Size = new Size(468, 56), TabIndex = 1 };
-            this.optImpersonate = new CheckBox { AutoSize = true, Location = new Point(0, 80), Name = "optImpersonate", TabIndex = 2, Text = "Connect with the monitor's Windows account (impersonate)", UseVisualStyleBackColor = true };
-            this.lblThreshold = new BoldLabel { AutoSize = true, Location = new Point(0, 108), Name = "lblThreshold", TabIndex = 3, Text = "Size threshold:" };
-            this.spinThreshold = new SafeNumericUpDown { Location = new Point(0, 125), Name = "spinThreshold", Size = new Size(84, 20), TabIndex = 4 };
-            this.lblKey = new Label { AutoSize = true, Location = new Point(90, 128), Name = "lblKey", TabIndex = 5 };
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DatabaseSize));
+            this.lblDatabase = new JaldatoSystem.UserInterface.BoldLabel();
+            this.dbPicker = new JaldatoSystem.UserInterface.DatabasePicker();
+            this.optImpersonate = new System.Windows.Forms.CheckBox();
+            this.lblThreshold = new JaldatoSystem.UserInterface.BoldLabel();
+            this.spinThreshold = new JaldatoSystem.UserInterface.SafeNumericUpDown();
+            this.lblKey = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.spinThreshold)).BeginInit();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblDatabase, this.dbPicker, this.optImpersonate, this.lblThreshold, this.spinThreshold, this.lblKey });
+            // 
+            // lblDatabase
+            // 
+            resources.ApplyResources(this.lblDatabase, "lblDatabase");
+            this.lblDatabase.Name = "lblDatabase";
+            // 
+            // databasePicker
+            // 
+            resources.ApplyResources(this.dbPicker, "databasePicker");
+            this.dbPicker.Name = "databasePicker";
+            // 
+            // optImpersonate
+            // 
+            resources.ApplyResources(this.optImpersonate, "optImpersonate");
+            this.optImpersonate.Name = "optImpersonate";
+            this.optImpersonate.UseVisualStyleBackColor = true;
+            // 
+            // lblThreshold
+            // 
+            resources.ApplyResources(this.lblThreshold, "lblThreshold");
+            this.lblThreshold.Name = "lblThreshold";
+            // 
+            // spinThreshold
+            // 
+            resources.ApplyResources(this.spinThreshold, "spinThreshold");
+            this.spinThreshold.Name = "spinThreshold";
+            // 
+            // lblKey
+            // 
+            resources.ApplyResources(this.lblKey, "lblKey");
+            this.lblKey.Name = "lblKey";
+            // 
+            // DatabaseSize
+            // 
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.lblDatabase);
+            this.Controls.Add(this.dbPicker);
+            this.Controls.Add(this.optImpersonate);
+            this.Controls.Add(this.lblThreshold);
+            this.Controls.Add(this.spinThreshold);
+            this.Controls.Add(this.lblKey);
             this.Name = "DatabaseSize";
-            this.Size = new Size(471, 160);
+            ((System.ComponentModel.ISupportInitialize)(this.spinThreshold)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        #endregion
     }
 }

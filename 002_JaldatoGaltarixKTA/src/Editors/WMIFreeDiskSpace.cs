@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 using Jaldato.GaltarixKTA.Properties;
@@ -36,18 +35,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class WMIFreeDiskSpace : EditorBase
     {
-        private WMIFreeDiskSpaceSettings _settings = new WMIFreeDiskSpaceSettings();
-
-        private BoldLabel lblServer;
-        private TrimmedTextBox txtServer;
-        private BoldLabel lblCredentials;
-        private CredentialsPicker credentialsPicker;
-        private BoldLabel lblDrive;
-        private TrimmedTextBox txtDrive;
-        private BoldLabel lblThreshold;
-        private SafeNumericUpDown spinThreshold;
-        private Label lblKey;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public WMIFreeDiskSpace()
         {
             InitializeComponent();
@@ -59,7 +50,12 @@ namespace Jaldato.GaltarixKTA.Editors
             spinThreshold.Maximum = long.MaxValue / (1024L * 1024L);
             lblKey.Text = Resources.strThresholdKey_MegaBytesLE;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Need to synchronize the Editor with the appropriate set of known credentials
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -67,6 +63,12 @@ namespace Jaldato.GaltarixKTA.Editors
             set { credentialsPicker.KnownCredentials = value; }
         }
 
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
         public override bool IsValid(out Control theControl, out string errMsg)
         {
             theControl = txtServer;
@@ -86,6 +88,9 @@ namespace Jaldato.GaltarixKTA.Editors
             return base.IsValid(out theControl, out errMsg);
         }
 
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public WMIFreeDiskSpaceSettings Settings
@@ -113,7 +118,9 @@ namespace Jaldato.GaltarixKTA.Editors
                 spinThreshold.Value = threshold;
             }
         }
+        #endregion
 
+        #region Public Methods
         /// <summary>
         /// The test reads the host and credentials from the shared defaults.
         /// </summary>
@@ -122,24 +129,125 @@ namespace Jaldato.GaltarixKTA.Editors
             DefaultSettings.Host = txtServer.Text;
             DefaultSettings.Credentials = credentialsPicker.SelectedCredentials;
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// The settings assigned to this editor.
+        /// </summary>
+        private WMIFreeDiskSpaceSettings _settings = new WMIFreeDiskSpaceSettings();
+
+        private BoldLabel lblServer;
+        private TrimmedTextBox txtServer;
+        private BoldLabel lblCredentials;
+        private CredentialsPicker credentialsPicker;
+        private BoldLabel lblDrive;
+        private TrimmedTextBox txtDrive;
+        private BoldLabel lblThreshold;
+        private SafeNumericUpDown spinThreshold;
+        private Label lblKey;
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">True if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblServer = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblServer", TabIndex = 0, Text = "Server:" };
-            this.txtServer = new TrimmedTextBox { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 17), Name = "txtServer", Size = new Size(468, 20), TabIndex = 1 };
-            this.lblCredentials = new BoldLabel { AutoSize = true, Location = new Point(0, 45), Name = "lblCredentials", TabIndex = 2, Text = "Credentials:" };
-            this.credentialsPicker = new CredentialsPicker { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 62), Name = "credentialsPicker", Size = new Size(468, 24), TabIndex = 3 };
-            this.lblDrive = new BoldLabel { AutoSize = true, Location = new Point(0, 94), Name = "lblDrive", TabIndex = 4, Text = "Drive:" };
-            this.txtDrive = new TrimmedTextBox { Location = new Point(0, 111), Name = "txtDrive", Size = new Size(84, 20), TabIndex = 5 };
-            this.lblThreshold = new BoldLabel { AutoSize = true, Location = new Point(0, 139), Name = "lblThreshold", TabIndex = 6, Text = "Free space threshold:" };
-            this.spinThreshold = new SafeNumericUpDown { Location = new Point(0, 156), Name = "spinThreshold", Size = new Size(84, 20), TabIndex = 7 };
-            this.lblKey = new Label { AutoSize = true, Location = new Point(90, 159), Name = "lblKey", TabIndex = 8 };
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WMIFreeDiskSpace));
+            this.lblServer = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtServer = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblCredentials = new JaldatoSystem.UserInterface.BoldLabel();
+            this.credentialsPicker = new JaldatoSystem.UserInterface.CredentialsPicker();
+            this.lblDrive = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtDrive = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblThreshold = new JaldatoSystem.UserInterface.BoldLabel();
+            this.spinThreshold = new JaldatoSystem.UserInterface.SafeNumericUpDown();
+            this.lblKey = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.spinThreshold)).BeginInit();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblServer, this.txtServer, this.lblCredentials, this.credentialsPicker, this.lblDrive, this.txtDrive, this.lblThreshold, this.spinThreshold, this.lblKey });
+            // 
+            // lblServer
+            // 
+            resources.ApplyResources(this.lblServer, "lblServer");
+            this.lblServer.Name = "lblServer";
+            // 
+            // txtServer
+            // 
+            resources.ApplyResources(this.txtServer, "txtServer");
+            this.txtServer.Name = "txtServer";
+            // 
+            // lblCredentials
+            // 
+            resources.ApplyResources(this.lblCredentials, "lblCredentials");
+            this.lblCredentials.Name = "lblCredentials";
+            // 
+            // credentialsPicker
+            // 
+            resources.ApplyResources(this.credentialsPicker, "credentialsPicker");
+            this.credentialsPicker.Name = "credentialsPicker";
+            // 
+            // lblDrive
+            // 
+            resources.ApplyResources(this.lblDrive, "lblDrive");
+            this.lblDrive.Name = "lblDrive";
+            // 
+            // txtDrive
+            // 
+            resources.ApplyResources(this.txtDrive, "txtDrive");
+            this.txtDrive.Name = "txtDrive";
+            // 
+            // lblThreshold
+            // 
+            resources.ApplyResources(this.lblThreshold, "lblThreshold");
+            this.lblThreshold.Name = "lblThreshold";
+            // 
+            // spinThreshold
+            // 
+            resources.ApplyResources(this.spinThreshold, "spinThreshold");
+            this.spinThreshold.Name = "spinThreshold";
+            // 
+            // lblKey
+            // 
+            resources.ApplyResources(this.lblKey, "lblKey");
+            this.lblKey.Name = "lblKey";
+            // 
+            // WMIFreeDiskSpace
+            // 
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.lblServer);
+            this.Controls.Add(this.txtServer);
+            this.Controls.Add(this.lblCredentials);
+            this.Controls.Add(this.credentialsPicker);
+            this.Controls.Add(this.lblDrive);
+            this.Controls.Add(this.txtDrive);
+            this.Controls.Add(this.lblThreshold);
+            this.Controls.Add(this.spinThreshold);
+            this.Controls.Add(this.lblKey);
             this.Name = "WMIFreeDiskSpace";
-            this.Size = new Size(471, 190);
+            ((System.ComponentModel.ISupportInitialize)(this.spinThreshold)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        #endregion
     }
 }

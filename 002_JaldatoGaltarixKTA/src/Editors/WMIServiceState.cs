@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -26,18 +25,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class WMIServiceState : EditorBase
     {
-        private const string NewLine = "\r\n";
-
-        private WMIServiceStateSettings _settings = new WMIServiceStateSettings();
-
-        private BoldLabel lblServer;
-        private TrimmedTextBox txtServer;
-        private BoldLabel lblCredentials;
-        private CredentialsPicker credentialsPicker;
-        private BoldLabel lblServices;
-        private Button btnListServices;
-        private CheckedListBox lstServices;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public WMIServiceState()
         {
             InitializeComponent();
@@ -47,7 +38,12 @@ namespace Jaldato.GaltarixKTA.Editors
 
             btnListServices.Image = Resources._16x16_Refresh;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Need to synchronize the Editor with the appropriate set of known credentials
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -55,6 +51,12 @@ namespace Jaldato.GaltarixKTA.Editors
             set { credentialsPicker.KnownCredentials = value; }
         }
 
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
         public override bool IsValid(out Control theControl, out string errMsg)
         {
             theControl = txtServer;
@@ -74,6 +76,9 @@ namespace Jaldato.GaltarixKTA.Editors
             return base.IsValid(out theControl, out errMsg);
         }
 
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public WMIServiceStateSettings Settings
@@ -99,7 +104,9 @@ namespace Jaldato.GaltarixKTA.Editors
                     lstServices.Items.Add(name, true);
             }
         }
+        #endregion
 
+        #region Public Methods
         /// <summary>
         /// The test reads the host and credentials from the shared defaults.
         /// </summary>
@@ -108,7 +115,13 @@ namespace Jaldato.GaltarixKTA.Editors
             DefaultSettings.Host = txtServer.Text;
             DefaultSettings.Credentials = credentialsPicker.SelectedCredentials;
         }
+        #endregion
 
+        #region Event Handlers
+        /// <summary>
+        /// Lists the host's Windows services through WMI, with the credentials picked, below the
+        /// services already in the list.
+        /// </summary>
         private void btnListServices_Click(object sender, EventArgs e)
         {
             WMIHelper helper = new WMIHelper(txtServer.Text, credentialsPicker.SelectedCredentials);
@@ -127,23 +140,115 @@ namespace Jaldato.GaltarixKTA.Editors
                 if (!lstServices.Items.Contains(name))
                     lstServices.Items.Add(name, false);
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// Separates the service names in the saved settings.
+        /// </summary>
+        private const string NewLine = "\r\n";
+
+        /// <summary>
+        /// The settings assigned to this editor.
+        /// </summary>
+        private WMIServiceStateSettings _settings = new WMIServiceStateSettings();
+
+        private BoldLabel lblServer;
+        private TrimmedTextBox txtServer;
+        private BoldLabel lblCredentials;
+        private CredentialsPicker credentialsPicker;
+        private BoldLabel lblServices;
+        private Button btnListServices;
+        private CheckedListBox lstServices;
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">True if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblServer = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblServer", TabIndex = 0, Text = "Server:" };
-            this.txtServer = new TrimmedTextBox { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 17), Name = "txtServer", Size = new Size(468, 20), TabIndex = 1 };
-            this.lblCredentials = new BoldLabel { AutoSize = true, Location = new Point(0, 45), Name = "lblCredentials", TabIndex = 2, Text = "Credentials:" };
-            this.credentialsPicker = new CredentialsPicker { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 62), Name = "credentialsPicker", Size = new Size(468, 24), TabIndex = 3 };
-            this.lblServices = new BoldLabel { AutoSize = true, Location = new Point(0, 98), Name = "lblServices", TabIndex = 4, Text = "Services that must be running:" };
-            this.btnListServices = new Button { Anchor = AnchorStyles.Top | AnchorStyles.Right, ImageAlign = ContentAlignment.MiddleLeft, Location = new Point(338, 92), Name = "btnListServices", Size = new Size(130, 24), TabIndex = 5, Text = "List services", TextImageRelation = TextImageRelation.ImageBeforeText };
-            this.lstServices = new CheckedListBox { Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, CheckOnClick = true, IntegralHeight = false, Location = new Point(0, 120), Name = "lstServices", Size = new Size(468, 276), Sorted = true, TabIndex = 6 };
-            this.btnListServices.Click += new EventHandler(this.btnListServices_Click);
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WMIServiceState));
+            this.lblServer = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtServer = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblCredentials = new JaldatoSystem.UserInterface.BoldLabel();
+            this.credentialsPicker = new JaldatoSystem.UserInterface.CredentialsPicker();
+            this.lblServices = new JaldatoSystem.UserInterface.BoldLabel();
+            this.btnListServices = new System.Windows.Forms.Button();
+            this.lstServices = new System.Windows.Forms.CheckedListBox();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblServer, this.txtServer, this.lblCredentials, this.credentialsPicker, this.lblServices, this.btnListServices, this.lstServices });
+            // 
+            // lblServer
+            // 
+            resources.ApplyResources(this.lblServer, "lblServer");
+            this.lblServer.Name = "lblServer";
+            // 
+            // txtServer
+            // 
+            resources.ApplyResources(this.txtServer, "txtServer");
+            this.txtServer.Name = "txtServer";
+            // 
+            // lblCredentials
+            // 
+            resources.ApplyResources(this.lblCredentials, "lblCredentials");
+            this.lblCredentials.Name = "lblCredentials";
+            // 
+            // credentialsPicker
+            // 
+            resources.ApplyResources(this.credentialsPicker, "credentialsPicker");
+            this.credentialsPicker.Name = "credentialsPicker";
+            // 
+            // lblServices
+            // 
+            resources.ApplyResources(this.lblServices, "lblServices");
+            this.lblServices.Name = "lblServices";
+            // 
+            // btnListServices
+            // 
+            resources.ApplyResources(this.btnListServices, "btnListServices");
+            this.btnListServices.Name = "btnListServices";
+            this.btnListServices.Click += new System.EventHandler(this.btnListServices_Click);
+            // 
+            // lstServices
+            // 
+            resources.ApplyResources(this.lstServices, "lstServices");
+            this.lstServices.CheckOnClick = true;
+            this.lstServices.Name = "lstServices";
+            this.lstServices.Sorted = true;
+            // 
+            // WMIServiceState
+            // 
+            resources.ApplyResources(this, "$this");
+            this.Controls.Add(this.lblServer);
+            this.Controls.Add(this.txtServer);
+            this.Controls.Add(this.lblCredentials);
+            this.Controls.Add(this.credentialsPicker);
+            this.Controls.Add(this.lblServices);
+            this.Controls.Add(this.btnListServices);
+            this.Controls.Add(this.lstServices);
             this.Name = "WMIServiceState";
-            this.Size = new Size(471, 400);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        #endregion
     }
 }

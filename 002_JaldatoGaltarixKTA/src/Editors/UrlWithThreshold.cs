@@ -53,17 +53,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class UrlWithThreshold : EditorBase
     {
-        private UrlWithThresholdSettings _settings = new UrlWithThresholdSettings();
-
-        private BoldLabel lblURL;
-        private Label lblURLInfo;
-        private TrimmedTextBox txtURL;
-        private BoldLabel lblThreshold;
-        private NumberResponse ctlThreshold;
-        private Label lblKey;
-        private BoldLabel lblMediaTypes;
-        private TrimmedTextBox txtMediaTypes;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public UrlWithThreshold()
         {
             InitializeComponent();
@@ -71,7 +64,15 @@ namespace Jaldato.GaltarixKTA.Editors
             if (JaldatoSystem.UserInterface.Utility.InDesignMode)
                 return;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
         public override bool IsValid(out Control theControl, out string errMsg)
         {
             theControl = txtURL;
@@ -87,6 +88,9 @@ namespace Jaldato.GaltarixKTA.Editors
             return base.IsValid(out theControl, out errMsg);
         }
 
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public UrlWithThresholdSettings Settings
@@ -128,24 +132,119 @@ namespace Jaldato.GaltarixKTA.Editors
                 lblMediaTypes.Visible = txtMediaTypes.Visible = _settings.ShowMediaType;
             }
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// Replaced by the Settings setter; read back by the Settings getter.
+        /// </summary>
+        private UrlWithThresholdSettings _settings = new UrlWithThresholdSettings();
+
+        private System.ComponentModel.IContainer components;
+        private BoldLabel lblURL;
+        private System.Windows.Forms.Label lblURLInfo;
+        private TrimmedTextBox txtURL;
+        private BoldLabel lblThreshold;
+        private NumberResponse ctlThreshold;
+        private System.Windows.Forms.Label lblKey;
+        private BoldLabel lblMediaTypes;
+        private TrimmedTextBox txtMediaTypes;
+        #endregion
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            AnchorStyles topLeftRight = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lblURL = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblURL", TabIndex = 0, Text = "URL:" };
-            this.lblURLInfo = new Label { Anchor = topLeftRight, Location = new Point(0, 16), Name = "lblURLInfo", Size = new Size(468, 28), TabIndex = 1 };
-            this.txtURL = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(0, 46), Name = "txtURL", Size = new Size(468, 20), TabIndex = 2 };
-            this.lblThreshold = new BoldLabel { AutoSize = true, Location = new Point(0, 74), Name = "lblThreshold", TabIndex = 3, Text = "Threshold:" };
-            this.ctlThreshold = new NumberResponse { Location = new Point(0, 91), Name = "ctlThreshold", Size = new Size(384, 24), TabIndex = 4 };
-            this.lblKey = new Label { AutoSize = true, Location = new Point(390, 95), Name = "lblKey", TabIndex = 5 };
-            this.lblMediaTypes = new BoldLabel { AutoSize = true, Location = new Point(0, 123), Name = "lblMediaTypes", TabIndex = 6, Text = "Media types (separated by commas; empty for all):" };
-            this.txtMediaTypes = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(0, 140), Name = "txtMediaTypes", Size = new Size(468, 20), TabIndex = 7 };
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UrlWithThreshold));
+            this.lblURL = new JaldatoSystem.UserInterface.BoldLabel();
+            this.lblURLInfo = new System.Windows.Forms.Label();
+            this.txtURL = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblThreshold = new JaldatoSystem.UserInterface.BoldLabel();
+            this.ctlThreshold = new JaldatoSystem.UserInterface.WizardEditors.NumberResponse();
+            this.lblKey = new System.Windows.Forms.Label();
+            this.lblMediaTypes = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtMediaTypes = new JaldatoSystem.UserInterface.TrimmedTextBox();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblURL, this.lblURLInfo, this.txtURL, this.lblThreshold, this.ctlThreshold, this.lblKey, this.lblMediaTypes, this.txtMediaTypes });
+            // 
+            // lblURL
+            // 
+            resources.ApplyResources(this.lblURL, "lblURL");
+            this.lblURL.Name = "lblURL";
+            // 
+            // lblURLInfo
+            // 
+            resources.ApplyResources(this.lblURLInfo, "lblURLInfo");
+            this.lblURLInfo.Name = "lblURLInfo";
+            // 
+            // txtURL
+            // 
+            resources.ApplyResources(this.txtURL, "txtURL");
+            this.txtURL.Name = "txtURL";
+            // 
+            // lblThreshold
+            // 
+            resources.ApplyResources(this.lblThreshold, "lblThreshold");
+            this.lblThreshold.Name = "lblThreshold";
+            // 
+            // ctlThreshold
+            // 
+            resources.ApplyResources(this.ctlThreshold, "ctlThreshold");
+            this.ctlThreshold.Name = "ctlThreshold";
+            // 
+            // lblKey
+            // 
+            resources.ApplyResources(this.lblKey, "lblKey");
+            this.lblKey.Name = "lblKey";
+            // 
+            // lblMediaTypes
+            // 
+            resources.ApplyResources(this.lblMediaTypes, "lblMediaTypes");
+            this.lblMediaTypes.Name = "lblMediaTypes";
+            // 
+            // txtMediaTypes
+            // 
+            resources.ApplyResources(this.txtMediaTypes, "txtMediaTypes");
+            this.txtMediaTypes.Name = "txtMediaTypes";
+            // 
+            // UrlWithThreshold
+            // 
+            this.Controls.Add(this.lblURL);
+            this.Controls.Add(this.lblURLInfo);
+            this.Controls.Add(this.txtURL);
+            this.Controls.Add(this.lblThreshold);
+            this.Controls.Add(this.ctlThreshold);
+            this.Controls.Add(this.lblKey);
+            this.Controls.Add(this.lblMediaTypes);
+            this.Controls.Add(this.txtMediaTypes);
             this.Name = "UrlWithThreshold";
-            this.Size = new Size(471, 170);
+            resources.ApplyResources(this, "$this");
+            this.Controls.SetChildIndex(this.txtMediaTypes, 0);
+            this.Controls.SetChildIndex(this.lblMediaTypes, 0);
+            this.Controls.SetChildIndex(this.lblKey, 0);
+            this.Controls.SetChildIndex(this.ctlThreshold, 0);
+            this.Controls.SetChildIndex(this.lblThreshold, 0);
+            this.Controls.SetChildIndex(this.txtURL, 0);
+            this.Controls.SetChildIndex(this.lblURLInfo, 0);
+            this.Controls.SetChildIndex(this.lblURL, 0);
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
+        #endregion
     }
 }

@@ -65,16 +65,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class WMIPerformance : EditorBase
     {
-        private WMIPerformanceSettings _settings = new WMIPerformanceSettings();
-
-        private BoldLabel lblServer;
-        private TrimmedTextBox txtServer;
-        private BoldLabel lblCredentials;
-        private CredentialsPicker credentialsPicker;
-        private BoldLabel lblCounters;
-        private Button btnListCounters;
-        private Thresholds thresholdsEditor;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public WMIPerformance()
         {
             InitializeComponent();
@@ -84,7 +78,12 @@ namespace Jaldato.GaltarixKTA.Editors
 
             btnListCounters.Image = Resources._16x16_Refresh;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Need to synchronize the Editor with the appropriate set of known credentials
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -92,6 +91,12 @@ namespace Jaldato.GaltarixKTA.Editors
             set { credentialsPicker.KnownCredentials = value; }
         }
 
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
         public override bool IsValid(out Control theControl, out string errMsg)
         {
             theControl = txtServer;
@@ -111,6 +116,9 @@ namespace Jaldato.GaltarixKTA.Editors
             return base.IsValid(out theControl, out errMsg);
         }
 
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public WMIPerformanceSettings Settings
@@ -137,7 +145,9 @@ namespace Jaldato.GaltarixKTA.Editors
                 thresholdsEditor.DataSource = _settings.Thresholds;
             }
         }
+        #endregion
 
+        #region Methods
         /// <summary>
         /// The test reads the host and credentials from the shared defaults.
         /// </summary>
@@ -147,6 +157,11 @@ namespace Jaldato.GaltarixKTA.Editors
             DefaultSettings.Credentials = credentialsPicker.SelectedCredentials;
         }
 
+        /// <summary>
+        /// DoListCounters - the names of the counters the host exposes for the current test
+        /// </summary>
+        /// <param name="helper">WMI connection to the host</param>
+        /// <returns>the counter names; none for a test without counters</returns>
         private List<string> DoListCounters(WMIHelper helper)
         {
             switch (_settings.Test)
@@ -168,7 +183,12 @@ namespace Jaldato.GaltarixKTA.Editors
             }
             return new List<string>();
         }
+        #endregion
 
+        #region Event Handlers
+        /// <summary>
+        /// Lists the host's counters into the thresholds grid
+        /// </summary>
         private void btnListCounters_Click(object sender, EventArgs e)
         {
             WMIHelper helper = new WMIHelper(txtServer.Text, credentialsPicker.SelectedCredentials);
@@ -189,23 +209,112 @@ namespace Jaldato.GaltarixKTA.Editors
                 _settings.Thresholds.Add(old.FirstOrDefault(t => string.Equals(t.Name, name, StringComparison.InvariantCultureIgnoreCase))
                     ?? new PerformanceThreshold(name));
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// Replaced by the Settings setter; its thresholds are the grid's data source.
+        /// </summary>
+        private WMIPerformanceSettings _settings = new WMIPerformanceSettings();
+
+        private System.ComponentModel.IContainer components;
+        private BoldLabel lblServer;
+        private TrimmedTextBox txtServer;
+        private BoldLabel lblCredentials;
+        private CredentialsPicker credentialsPicker;
+        private BoldLabel lblCounters;
+        private System.Windows.Forms.Button btnListCounters;
+        private Thresholds thresholdsEditor;
+        #endregion
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            this.lblServer = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblServer", TabIndex = 0, Text = "Server:" };
-            this.txtServer = new TrimmedTextBox { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 17), Name = "txtServer", Size = new Size(468, 20), TabIndex = 1 };
-            this.lblCredentials = new BoldLabel { AutoSize = true, Location = new Point(0, 45), Name = "lblCredentials", TabIndex = 2, Text = "Credentials:" };
-            this.credentialsPicker = new CredentialsPicker { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 62), Name = "credentialsPicker", Size = new Size(468, 24), TabIndex = 3 };
-            this.lblCounters = new BoldLabel { AutoSize = true, Location = new Point(0, 98), Name = "lblCounters", TabIndex = 4, Text = "Counters:" };
-            this.btnListCounters = new Button { Anchor = AnchorStyles.Top | AnchorStyles.Right, ImageAlign = ContentAlignment.MiddleLeft, Location = new Point(338, 92), Name = "btnListCounters", Size = new Size(130, 24), TabIndex = 5, Text = "List counters", TextImageRelation = TextImageRelation.ImageBeforeText };
-            this.thresholdsEditor = new Thresholds { Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, Location = new Point(0, 120), Name = "thresholdsEditor", Size = new Size(468, 276), TabIndex = 6 };
-            this.btnListCounters.Click += new EventHandler(this.btnListCounters_Click);
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WMIPerformance));
+            this.lblServer = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtServer = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblCredentials = new JaldatoSystem.UserInterface.BoldLabel();
+            this.credentialsPicker = new JaldatoSystem.UserInterface.CredentialsPicker();
+            this.lblCounters = new JaldatoSystem.UserInterface.BoldLabel();
+            this.btnListCounters = new System.Windows.Forms.Button();
+            this.thresholdsEditor = new Thresholds();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblServer, this.txtServer, this.lblCredentials, this.credentialsPicker, this.lblCounters, this.btnListCounters, this.thresholdsEditor });
+            // 
+            // lblServer
+            // 
+            resources.ApplyResources(this.lblServer, "lblServer");
+            this.lblServer.Name = "lblServer";
+            // 
+            // txtServer
+            // 
+            resources.ApplyResources(this.txtServer, "txtServer");
+            this.txtServer.Name = "txtServer";
+            // 
+            // lblCredentials
+            // 
+            resources.ApplyResources(this.lblCredentials, "lblCredentials");
+            this.lblCredentials.Name = "lblCredentials";
+            // 
+            // credentialsPicker
+            // 
+            resources.ApplyResources(this.credentialsPicker, "credentialsPicker");
+            this.credentialsPicker.Name = "credentialsPicker";
+            // 
+            // lblCounters
+            // 
+            resources.ApplyResources(this.lblCounters, "lblCounters");
+            this.lblCounters.Name = "lblCounters";
+            // 
+            // btnListCounters
+            // 
+            resources.ApplyResources(this.btnListCounters, "btnListCounters");
+            this.btnListCounters.Name = "btnListCounters";
+            this.btnListCounters.Click += new System.EventHandler(this.btnListCounters_Click);
+            // 
+            // thresholdsEditor
+            // 
+            resources.ApplyResources(this.thresholdsEditor, "thresholdsEditor");
+            this.thresholdsEditor.DataSource = null;
+            this.thresholdsEditor.Name = "thresholdsEditor";
+            // 
+            // WMIPerformance
+            // 
+            this.Controls.Add(this.lblServer);
+            this.Controls.Add(this.txtServer);
+            this.Controls.Add(this.lblCredentials);
+            this.Controls.Add(this.credentialsPicker);
+            this.Controls.Add(this.lblCounters);
+            this.Controls.Add(this.btnListCounters);
+            this.Controls.Add(this.thresholdsEditor);
             this.Name = "WMIPerformance";
-            this.Size = new Size(471, 400);
+            resources.ApplyResources(this, "$this");
+            this.Controls.SetChildIndex(this.thresholdsEditor, 0);
+            this.Controls.SetChildIndex(this.btnListCounters, 0);
+            this.Controls.SetChildIndex(this.lblCounters, 0);
+            this.Controls.SetChildIndex(this.credentialsPicker, 0);
+            this.Controls.SetChildIndex(this.lblCredentials, 0);
+            this.Controls.SetChildIndex(this.txtServer, 0);
+            this.Controls.SetChildIndex(this.lblServer, 0);
             this.ResumeLayout(false);
             this.PerformLayout();
+
         }
+        #endregion
     }
 }

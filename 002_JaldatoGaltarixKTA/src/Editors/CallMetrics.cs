@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -61,19 +60,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class CallMetrics : EditorBase
     {
-        private CallMetricsSettings _settings = new CallMetricsSettings();
-
-        private BoldLabel lblServer;
-        private TrimmedTextBox txtServer;
-        private BoldLabel lblCredentials;
-        private CredentialsPicker credentialsPicker;
-        private BoldLabel lblCategory;
-        private TrimmedTextBox txtCategory;
-        private BoldLabel lblSampleRate;
-        private SafeNumericUpDown spinSampleRate;
-        private BoldLabel lblCounters;
-        private Thresholds countersEditor;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public CallMetrics()
         {
             InitializeComponent();
@@ -84,7 +74,12 @@ namespace Jaldato.GaltarixKTA.Editors
             spinSampleRate.Minimum = 1;
             spinSampleRate.Maximum = 3600;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Known credentials, passed on to the credentials picker
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -92,32 +87,9 @@ namespace Jaldato.GaltarixKTA.Editors
             set { credentialsPicker.KnownCredentials = value; }
         }
 
-        public override bool IsValid(out Control theControl, out string errMsg)
-        {
-            theControl = txtServer;
-            if (string.IsNullOrEmpty(theControl.Text))
-            {
-                errMsg = string.Format(Resources.strErrMustEnterValue, lblServer.Text.RemoveTrailingColon());
-                return false;
-            }
-
-            theControl = txtCategory;
-            if (string.IsNullOrEmpty(theControl.Text))
-            {
-                errMsg = string.Format(Resources.strErrMustEnterValue, lblCategory.Text.RemoveTrailingColon());
-                return false;
-            }
-
-            theControl = countersEditor;
-            if (string.IsNullOrEmpty(_settings.GetCounterNameForTestDescription()))
-            {
-                errMsg = string.Format(Resources.strErrMustEnterValue, lblCounters.Text.RemoveTrailingColon());
-                return false;
-            }
-
-            return base.IsValid(out theControl, out errMsg);
-        }
-
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CallMetricsSettings Settings
@@ -148,33 +120,186 @@ namespace Jaldato.GaltarixKTA.Editors
                 countersEditor.DataSource = _settings.Counters;
             }
         }
+        #endregion
 
+        #region Public Methods
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
+        public override bool IsValid(out Control theControl, out string errMsg)
+        {
+            theControl = txtServer;
+            if (string.IsNullOrEmpty(theControl.Text))
+            {
+                errMsg = string.Format(Resources.strErrMustEnterValue, lblServer.Text.RemoveTrailingColon());
+                return false;
+            }
+
+            theControl = txtCategory;
+            if (string.IsNullOrEmpty(theControl.Text))
+            {
+                errMsg = string.Format(Resources.strErrMustEnterValue, lblCategory.Text.RemoveTrailingColon());
+                return false;
+            }
+
+            theControl = countersEditor;
+            if (string.IsNullOrEmpty(_settings.GetCounterNameForTestDescription()))
+            {
+                errMsg = string.Format(Resources.strErrMustEnterValue, lblCounters.Text.RemoveTrailingColon());
+                return false;
+            }
+
+            return base.IsValid(out theControl, out errMsg);
+        }
+
+        /// <summary>
+        /// UpdateDefaultSettings - saves the server and credentials as the defaults for later editors
+        /// </summary>
         public override void UpdateDefaultSettings()
         {
             DefaultSettings.Host = txtServer.Text;
             DefaultSettings.Credentials = credentialsPicker.SelectedCredentials;
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// The settings assigned to this editor.
+        /// </summary>
+        private CallMetricsSettings _settings = new CallMetricsSettings();
+
+        private BoldLabel lblServer;
+        private TrimmedTextBox txtServer;
+        private BoldLabel lblCredentials;
+        private CredentialsPicker credentialsPicker;
+        private BoldLabel lblCategory;
+        private TrimmedTextBox txtCategory;
+        private BoldLabel lblSampleRate;
+        private SafeNumericUpDown spinSampleRate;
+        private BoldLabel lblCounters;
+        private Thresholds countersEditor;
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            AnchorStyles topLeftRight = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lblServer = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblServer", TabIndex = 0, Text = "Server:" };
-            this.txtServer = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(0, 17), Name = "txtServer", Size = new Size(468, 20), TabIndex = 1 };
-            this.lblCredentials = new BoldLabel { AutoSize = true, Location = new Point(0, 45), Name = "lblCredentials", TabIndex = 2, Text = "Credentials:" };
-            this.credentialsPicker = new CredentialsPicker { Anchor = topLeftRight, Location = new Point(0, 62), Name = "credentialsPicker", Size = new Size(468, 24), TabIndex = 3 };
-            this.lblCategory = new BoldLabel { AutoSize = true, Location = new Point(0, 94), Name = "lblCategory", TabIndex = 4, Text = "Counter category:" };
-            this.txtCategory = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(0, 111), Name = "txtCategory", Size = new Size(468, 20), TabIndex = 5 };
-            this.lblSampleRate = new BoldLabel { AutoSize = true, Location = new Point(0, 139), Name = "lblSampleRate", TabIndex = 6, Text = "Sample rate (seconds):" };
-            this.spinSampleRate = new SafeNumericUpDown { Location = new Point(0, 156), Name = "spinSampleRate", Size = new Size(84, 20), TabIndex = 7 };
-            this.lblCounters = new BoldLabel { AutoSize = true, Location = new Point(0, 184), Name = "lblCounters", TabIndex = 8, Text = "Counters:" };
-            this.countersEditor = new Thresholds { Anchor = topLeftRight, Location = new Point(0, 201), Name = "countersEditor", Size = new Size(468, 130), TabIndex = 9 };
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CallMetrics));
+            this.lblServer = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtServer = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblCredentials = new JaldatoSystem.UserInterface.BoldLabel();
+            this.credentialsPicker = new JaldatoSystem.UserInterface.CredentialsPicker();
+            this.lblCategory = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtCategory = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblSampleRate = new JaldatoSystem.UserInterface.BoldLabel();
+            this.spinSampleRate = new JaldatoSystem.UserInterface.SafeNumericUpDown();
+            this.lblCounters = new JaldatoSystem.UserInterface.BoldLabel();
+            this.countersEditor = new Jaldato.GaltarixKTA.Editors.Thresholds();
+            ((System.ComponentModel.ISupportInitialize)(this.spinSampleRate)).BeginInit();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblServer, this.txtServer, this.lblCredentials, this.credentialsPicker, this.lblCategory, this.txtCategory,
-                this.lblSampleRate, this.spinSampleRate, this.lblCounters, this.countersEditor });
+            // 
+            // lblServer
+            // 
+            resources.ApplyResources(this.lblServer, "lblServer");
+            this.lblServer.Name = "lblServer";
+            // 
+            // txtServer
+            // 
+            resources.ApplyResources(this.txtServer, "txtServer");
+            this.txtServer.Name = "txtServer";
+            // 
+            // lblCredentials
+            // 
+            resources.ApplyResources(this.lblCredentials, "lblCredentials");
+            this.lblCredentials.Name = "lblCredentials";
+            // 
+            // credentialsPicker
+            // 
+            resources.ApplyResources(this.credentialsPicker, "credentialsPicker");
+            this.credentialsPicker.Name = "credentialsPicker";
+            // 
+            // lblCategory
+            // 
+            resources.ApplyResources(this.lblCategory, "lblCategory");
+            this.lblCategory.Name = "lblCategory";
+            // 
+            // txtCategory
+            // 
+            resources.ApplyResources(this.txtCategory, "txtCategory");
+            this.txtCategory.Name = "txtCategory";
+            // 
+            // lblSampleRate
+            // 
+            resources.ApplyResources(this.lblSampleRate, "lblSampleRate");
+            this.lblSampleRate.Name = "lblSampleRate";
+            // 
+            // spinSampleRate
+            // 
+            resources.ApplyResources(this.spinSampleRate, "spinSampleRate");
+            this.spinSampleRate.Name = "spinSampleRate";
+            // 
+            // lblCounters
+            // 
+            resources.ApplyResources(this.lblCounters, "lblCounters");
+            this.lblCounters.Name = "lblCounters";
+            // 
+            // countersEditor
+            // 
+            resources.ApplyResources(this.countersEditor, "countersEditor");
+            this.countersEditor.Name = "countersEditor";
+            // 
+            // CallMetrics
+            // 
+            this.Controls.Add(this.lblServer);
+            this.Controls.Add(this.txtServer);
+            this.Controls.Add(this.lblCredentials);
+            this.Controls.Add(this.credentialsPicker);
+            this.Controls.Add(this.lblCategory);
+            this.Controls.Add(this.txtCategory);
+            this.Controls.Add(this.lblSampleRate);
+            this.Controls.Add(this.spinSampleRate);
+            this.Controls.Add(this.lblCounters);
+            this.Controls.Add(this.countersEditor);
             this.Name = "CallMetrics";
-            this.Size = new Size(471, 340);
+            resources.ApplyResources(this, "$this");
+            this.Controls.SetChildIndex(this.countersEditor, 0);
+            this.Controls.SetChildIndex(this.lblCounters, 0);
+            this.Controls.SetChildIndex(this.spinSampleRate, 0);
+            this.Controls.SetChildIndex(this.lblSampleRate, 0);
+            this.Controls.SetChildIndex(this.txtCategory, 0);
+            this.Controls.SetChildIndex(this.lblCategory, 0);
+            this.Controls.SetChildIndex(this.credentialsPicker, 0);
+            this.Controls.SetChildIndex(this.lblCredentials, 0);
+            this.Controls.SetChildIndex(this.txtServer, 0);
+            this.Controls.SetChildIndex(this.lblServer, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.spinSampleRate)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        #endregion
     }
 }

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 using Jaldato.GaltarixKTA.Properties;
@@ -32,28 +31,10 @@ namespace Jaldato.GaltarixKTA.Editors
     /// </summary>
     public class EventLog : EditorBase
     {
-        private EventLogSettings _settings = new EventLogSettings();
-
-        private BoldLabel lblComputerName;
-        private TrimmedTextBox txtComputerName;
-        private BoldLabel lblCredentials;
-        private CredentialsPicker credentialsPicker;
-        private BoldLabel lblLog;
-        private ComboBox comboLog;
-        private BoldLabel lblSourceName;
-        private TrimmedTextBox txtSourceName;
-        private BoldLabel lblEventId;
-        private TrimmedTextBox txtEventId;
-        private BoldLabel lblEventType;
-        private ComboBox comboEventType;
-        private BoldLabel lblSecondsOld;
-        private SafeNumericUpDown spinSecondsOld;
-        private BoldLabel lblKeywords;
-        private TrimmedTextBox txtKeyword1;
-        private TrimmedTextBox txtKeyword2;
-        private TrimmedTextBox txtKeyword3;
-        private CheckBox optMatchStrings;
-
+        #region Constructor
+        /// <summary>
+        /// Constructor
+        /// </summary>
         public EventLog()
         {
             InitializeComponent();
@@ -66,7 +47,12 @@ namespace Jaldato.GaltarixKTA.Editors
             spinSecondsOld.Minimum = 0;
             spinSecondsOld.Maximum = int.MaxValue;
         }
+        #endregion
 
+        #region Public Properties
+        /// <summary>
+        /// Known credentials, passed on to the credentials picker
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override KnownCredentials KnownCredentials
@@ -74,25 +60,9 @@ namespace Jaldato.GaltarixKTA.Editors
             set { credentialsPicker.KnownCredentials = value; }
         }
 
-        public override bool IsValid(out Control theControl, out string errMsg)
-        {
-            theControl = txtComputerName;
-            if (string.IsNullOrEmpty(theControl.Text))
-            {
-                errMsg = string.Format(Resources.strErrMustEnterValue, lblComputerName.Text.RemoveTrailingColon());
-                return false;
-            }
-
-            theControl = comboLog;
-            if (string.IsNullOrEmpty(theControl.Text))
-            {
-                errMsg = string.Format(Resources.strErrMustEnterValue, lblLog.Text.RemoveTrailingColon());
-                return false;
-            }
-
-            return base.IsValid(out theControl, out errMsg);
-        }
-
+        /// <summary>
+        /// Value type parameters (i.e. settings)
+        /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EventLogSettings Settings
@@ -136,43 +106,261 @@ namespace Jaldato.GaltarixKTA.Editors
                 txtKeyword3.Text = _settings.Keyword3;
             }
         }
+        #endregion
 
+        #region Public Methods
+        /// <summary>
+        /// IsValid - tests for valid field values
+        /// </summary>
+        /// <param name="theControl">[OUT] control that has the user interface focus</param>
+        /// <param name="errMsg">[OUT] error message to be displayed</param>
+        /// <returns>'true' if valid, 'false' if not with control and error message indicated</returns>
+        public override bool IsValid(out Control theControl, out string errMsg)
+        {
+            theControl = txtComputerName;
+            if (string.IsNullOrEmpty(theControl.Text))
+            {
+                errMsg = string.Format(Resources.strErrMustEnterValue, lblComputerName.Text.RemoveTrailingColon());
+                return false;
+            }
+
+            theControl = comboLog;
+            if (string.IsNullOrEmpty(theControl.Text))
+            {
+                errMsg = string.Format(Resources.strErrMustEnterValue, lblLog.Text.RemoveTrailingColon());
+                return false;
+            }
+
+            return base.IsValid(out theControl, out errMsg);
+        }
+
+        /// <summary>
+        /// UpdateDefaultSettings - saves the computer name and credentials as the defaults for later editors
+        /// </summary>
         public override void UpdateDefaultSettings()
         {
             DefaultSettings.Host = txtComputerName.Text;
             DefaultSettings.Credentials = credentialsPicker.SelectedCredentials;
         }
+        #endregion
 
+        #region Private Fields
+        /// <summary>
+        /// The settings assigned to this editor.
+        /// </summary>
+        private EventLogSettings _settings = new EventLogSettings();
+
+        private BoldLabel lblComputerName;
+        private TrimmedTextBox txtComputerName;
+        private BoldLabel lblCredentials;
+        private CredentialsPicker credentialsPicker;
+        private BoldLabel lblLog;
+        private ComboBox comboLog;
+        private BoldLabel lblSourceName;
+        private TrimmedTextBox txtSourceName;
+        private BoldLabel lblEventId;
+        private TrimmedTextBox txtEventId;
+        private BoldLabel lblEventType;
+        private ComboBox comboEventType;
+        private BoldLabel lblSecondsOld;
+        private SafeNumericUpDown spinSecondsOld;
+        private BoldLabel lblKeywords;
+        private TrimmedTextBox txtKeyword1;
+        private TrimmedTextBox txtKeyword2;
+        private TrimmedTextBox txtKeyword3;
+        private CheckBox optMatchStrings;
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
-            AnchorStyles topLeftRight = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.lblComputerName = new BoldLabel { AutoSize = true, Location = new Point(0, 0), Name = "lblComputerName", TabIndex = 0, Text = "Computer name:" };
-            this.txtComputerName = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(0, 17), Name = "txtComputerName", Size = new Size(468, 20), TabIndex = 1 };
-            this.lblCredentials = new BoldLabel { AutoSize = true, Location = new Point(0, 45), Name = "lblCredentials", TabIndex = 2, Text = "Credentials:" };
-            this.credentialsPicker = new CredentialsPicker { Anchor = topLeftRight, Location = new Point(0, 62), Name = "credentialsPicker", Size = new Size(468, 24), TabIndex = 3 };
-            this.lblLog = new BoldLabel { AutoSize = true, Location = new Point(0, 94), Name = "lblLog", TabIndex = 4, Text = "Log:" };
-            this.comboLog = new ComboBox { Location = new Point(0, 111), Name = "comboLog", Size = new Size(228, 21), TabIndex = 5 };
-            this.lblSourceName = new BoldLabel { AutoSize = true, Location = new Point(240, 94), Name = "lblSourceName", TabIndex = 6, Text = "Source:" };
-            this.txtSourceName = new TrimmedTextBox { Anchor = topLeftRight, Location = new Point(240, 111), Name = "txtSourceName", Size = new Size(228, 20), TabIndex = 7 };
-            this.lblEventId = new BoldLabel { AutoSize = true, Location = new Point(0, 140), Name = "lblEventId", TabIndex = 8, Text = "Event ID:" };
-            this.txtEventId = new TrimmedTextBox { Location = new Point(0, 157), Name = "txtEventId", Size = new Size(228, 20), TabIndex = 9 };
-            this.lblEventType = new BoldLabel { AutoSize = true, Location = new Point(240, 140), Name = "lblEventType", TabIndex = 10, Text = "Event type:" };
-            this.comboEventType = new ComboBox { Location = new Point(240, 157), Name = "comboEventType", Size = new Size(228, 21), TabIndex = 11 };
-            this.lblSecondsOld = new BoldLabel { AutoSize = true, Location = new Point(0, 186), Name = "lblSecondsOld", TabIndex = 12, Text = "Events from the last (seconds):" };
-            this.spinSecondsOld = new SafeNumericUpDown { Location = new Point(0, 203), Name = "spinSecondsOld", Size = new Size(84, 20), TabIndex = 13 };
-            this.lblKeywords = new BoldLabel { AutoSize = true, Location = new Point(0, 232), Name = "lblKeywords", TabIndex = 14, Text = "Keywords:" };
-            this.txtKeyword1 = new TrimmedTextBox { Location = new Point(0, 249), Name = "txtKeyword1", Size = new Size(150, 20), TabIndex = 15 };
-            this.txtKeyword2 = new TrimmedTextBox { Location = new Point(159, 249), Name = "txtKeyword2", Size = new Size(150, 20), TabIndex = 16 };
-            this.txtKeyword3 = new TrimmedTextBox { Location = new Point(318, 249), Name = "txtKeyword3", Size = new Size(150, 20), TabIndex = 17 };
-            this.optMatchStrings = new CheckBox { AutoSize = true, Location = new Point(0, 276), Name = "optMatchStrings", TabIndex = 18, Text = "Match the keywords in the event text", UseVisualStyleBackColor = true };
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EventLog));
+            this.lblComputerName = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtComputerName = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblCredentials = new JaldatoSystem.UserInterface.BoldLabel();
+            this.credentialsPicker = new JaldatoSystem.UserInterface.CredentialsPicker();
+            this.lblLog = new JaldatoSystem.UserInterface.BoldLabel();
+            this.comboLog = new System.Windows.Forms.ComboBox();
+            this.lblSourceName = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtSourceName = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblEventId = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtEventId = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.lblEventType = new JaldatoSystem.UserInterface.BoldLabel();
+            this.comboEventType = new System.Windows.Forms.ComboBox();
+            this.lblSecondsOld = new JaldatoSystem.UserInterface.BoldLabel();
+            this.spinSecondsOld = new JaldatoSystem.UserInterface.SafeNumericUpDown();
+            this.lblKeywords = new JaldatoSystem.UserInterface.BoldLabel();
+            this.txtKeyword1 = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.txtKeyword2 = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.txtKeyword3 = new JaldatoSystem.UserInterface.TrimmedTextBox();
+            this.optMatchStrings = new System.Windows.Forms.CheckBox();
+            ((System.ComponentModel.ISupportInitialize)(this.spinSecondsOld)).BeginInit();
             this.SuspendLayout();
-            this.Controls.AddRange(new Control[] { this.lblComputerName, this.txtComputerName, this.lblCredentials, this.credentialsPicker,
-                this.lblLog, this.comboLog, this.lblSourceName, this.txtSourceName, this.lblEventId, this.txtEventId, this.lblEventType, this.comboEventType,
-                this.lblSecondsOld, this.spinSecondsOld, this.lblKeywords, this.txtKeyword1, this.txtKeyword2, this.txtKeyword3, this.optMatchStrings });
+            // 
+            // lblComputerName
+            // 
+            resources.ApplyResources(this.lblComputerName, "lblComputerName");
+            this.lblComputerName.Name = "lblComputerName";
+            // 
+            // txtComputerName
+            // 
+            resources.ApplyResources(this.txtComputerName, "txtComputerName");
+            this.txtComputerName.Name = "txtComputerName";
+            // 
+            // lblCredentials
+            // 
+            resources.ApplyResources(this.lblCredentials, "lblCredentials");
+            this.lblCredentials.Name = "lblCredentials";
+            // 
+            // credentialsPicker
+            // 
+            resources.ApplyResources(this.credentialsPicker, "credentialsPicker");
+            this.credentialsPicker.Name = "credentialsPicker";
+            // 
+            // lblLog
+            // 
+            resources.ApplyResources(this.lblLog, "lblLog");
+            this.lblLog.Name = "lblLog";
+            // 
+            // comboLog
+            // 
+            resources.ApplyResources(this.comboLog, "comboLog");
+            this.comboLog.Name = "comboLog";
+            // 
+            // lblSourceName
+            // 
+            resources.ApplyResources(this.lblSourceName, "lblSourceName");
+            this.lblSourceName.Name = "lblSourceName";
+            // 
+            // txtSourceName
+            // 
+            resources.ApplyResources(this.txtSourceName, "txtSourceName");
+            this.txtSourceName.Name = "txtSourceName";
+            // 
+            // lblEventId
+            // 
+            resources.ApplyResources(this.lblEventId, "lblEventId");
+            this.lblEventId.Name = "lblEventId";
+            // 
+            // txtEventId
+            // 
+            resources.ApplyResources(this.txtEventId, "txtEventId");
+            this.txtEventId.Name = "txtEventId";
+            // 
+            // lblEventType
+            // 
+            resources.ApplyResources(this.lblEventType, "lblEventType");
+            this.lblEventType.Name = "lblEventType";
+            // 
+            // comboEventType
+            // 
+            resources.ApplyResources(this.comboEventType, "comboEventType");
+            this.comboEventType.Name = "comboEventType";
+            // 
+            // lblSecondsOld
+            // 
+            resources.ApplyResources(this.lblSecondsOld, "lblSecondsOld");
+            this.lblSecondsOld.Name = "lblSecondsOld";
+            // 
+            // spinSecondsOld
+            // 
+            resources.ApplyResources(this.spinSecondsOld, "spinSecondsOld");
+            this.spinSecondsOld.Name = "spinSecondsOld";
+            // 
+            // lblKeywords
+            // 
+            resources.ApplyResources(this.lblKeywords, "lblKeywords");
+            this.lblKeywords.Name = "lblKeywords";
+            // 
+            // txtKeyword1
+            // 
+            resources.ApplyResources(this.txtKeyword1, "txtKeyword1");
+            this.txtKeyword1.Name = "txtKeyword1";
+            // 
+            // txtKeyword2
+            // 
+            resources.ApplyResources(this.txtKeyword2, "txtKeyword2");
+            this.txtKeyword2.Name = "txtKeyword2";
+            // 
+            // txtKeyword3
+            // 
+            resources.ApplyResources(this.txtKeyword3, "txtKeyword3");
+            this.txtKeyword3.Name = "txtKeyword3";
+            // 
+            // optMatchStrings
+            // 
+            resources.ApplyResources(this.optMatchStrings, "optMatchStrings");
+            this.optMatchStrings.Name = "optMatchStrings";
+            this.optMatchStrings.UseVisualStyleBackColor = true;
+            // 
+            // EventLog
+            // 
+            this.Controls.Add(this.lblComputerName);
+            this.Controls.Add(this.txtComputerName);
+            this.Controls.Add(this.lblCredentials);
+            this.Controls.Add(this.credentialsPicker);
+            this.Controls.Add(this.lblLog);
+            this.Controls.Add(this.comboLog);
+            this.Controls.Add(this.lblSourceName);
+            this.Controls.Add(this.txtSourceName);
+            this.Controls.Add(this.lblEventId);
+            this.Controls.Add(this.txtEventId);
+            this.Controls.Add(this.lblEventType);
+            this.Controls.Add(this.comboEventType);
+            this.Controls.Add(this.lblSecondsOld);
+            this.Controls.Add(this.spinSecondsOld);
+            this.Controls.Add(this.lblKeywords);
+            this.Controls.Add(this.txtKeyword1);
+            this.Controls.Add(this.txtKeyword2);
+            this.Controls.Add(this.txtKeyword3);
+            this.Controls.Add(this.optMatchStrings);
             this.Name = "EventLog";
-            this.Size = new Size(471, 300);
+            resources.ApplyResources(this, "$this");
+            this.Controls.SetChildIndex(this.optMatchStrings, 0);
+            this.Controls.SetChildIndex(this.txtKeyword3, 0);
+            this.Controls.SetChildIndex(this.txtKeyword2, 0);
+            this.Controls.SetChildIndex(this.txtKeyword1, 0);
+            this.Controls.SetChildIndex(this.lblKeywords, 0);
+            this.Controls.SetChildIndex(this.spinSecondsOld, 0);
+            this.Controls.SetChildIndex(this.lblSecondsOld, 0);
+            this.Controls.SetChildIndex(this.comboEventType, 0);
+            this.Controls.SetChildIndex(this.lblEventType, 0);
+            this.Controls.SetChildIndex(this.txtEventId, 0);
+            this.Controls.SetChildIndex(this.lblEventId, 0);
+            this.Controls.SetChildIndex(this.txtSourceName, 0);
+            this.Controls.SetChildIndex(this.lblSourceName, 0);
+            this.Controls.SetChildIndex(this.comboLog, 0);
+            this.Controls.SetChildIndex(this.lblLog, 0);
+            this.Controls.SetChildIndex(this.credentialsPicker, 0);
+            this.Controls.SetChildIndex(this.lblCredentials, 0);
+            this.Controls.SetChildIndex(this.txtComputerName, 0);
+            this.Controls.SetChildIndex(this.lblComputerName, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.spinSecondsOld)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        #endregion
     }
 }

@@ -162,7 +162,7 @@ namespace BackEnd.Tests
         public void LicensingVolumeListsTheVolumeLicencesOfTheCachedHostAndSendsTheirThresholds()
         {
             string host = Globals.Instance.CachedHost = "kta-lic-" + Guid.NewGuid().ToString("N");
-            string file = LicenseFile(host);
+            string file = Path.Combine(DataFolder("Licenses"), host + ".txt");
             File.WriteAllLines(file, new[] { "Volume|V1|Production pages|120", "Station|S1|Scan stations|4", "Volume|V2|Test pages|7" });
 
             SelectTestWizardPage select = Open(Component.Licensing, 0);
@@ -258,9 +258,7 @@ namespace BackEnd.Tests
         public void PerformanceSendsTheCountersTheHostListsWithTheirLimits()
         {
             string host = "kta-perf-" + Guid.NewGuid().ToString("N");
-            string dataDirectory = JaldatoSystem.Settings.Instance.QueryValue("DataDirectory");
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dataDirectory.Length > 0 ? dataDirectory : "Data", "WMI", host);
-            Directory.CreateDirectory(folder);
+            string folder = DataFolder("WMI", host);
             File.WriteAllText(Path.Combine(folder, "Win32_PerfFormattedData_KTACoreWorkerWorkerTasks_KTACoreWorkerWorkerTasks.txt"), "Name=Worker2\n\nName=Worker1\n");
             WMIHelper check = new WMIHelper(host, null);
             check.GetKTACoreWorkerWorkerTasks();
@@ -312,12 +310,13 @@ namespace BackEnd.Tests
             return ((string)args[1], (string)args[2]);
         }
 
-        private static string LicenseFile(string host)
+        /// <summary>A folder under the stand-in framework's data folder, made if it is missing.</summary>
+        private static string DataFolder(params string[] subFolders)
         {
             string dataDirectory = JaldatoSystem.Settings.Instance.QueryValue("DataDirectory");
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dataDirectory.Length > 0 ? dataDirectory : "Data", "Licenses");
+            string folder = Path.Combine(new[] { AppDomain.CurrentDomain.BaseDirectory, dataDirectory.Length > 0 ? dataDirectory : "Data" }.Concat(subFolders).ToArray());
             Directory.CreateDirectory(folder);
-            return Path.Combine(folder, host + ".txt");
+            return folder;
         }
 
         private EditorBase Editor(SelectTestWizardPage select)

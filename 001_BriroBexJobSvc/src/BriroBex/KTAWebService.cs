@@ -52,9 +52,10 @@ namespace BriroBex
             if (_userClient == null)
                 return;
 
-            // LogOff needs the session from a successful Login; if LogOnWithPassword threw,
+            // Only a successful Login leaves a session to log off; if LogOnWithPassword threw,
             // _userClient is set but _session may be null here.
-            _userClient.LogOff(_session.SessionId);
+            if (_session != null)
+                _userClient.LogOff(_session.SessionId);
             _userClient = null;
         }
 

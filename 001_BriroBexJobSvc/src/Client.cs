@@ -438,7 +438,7 @@ namespace BriroBex.JobSvc {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="StartTimeFrom", IsRequired=true, Order=2)]
         public System.Nullable<System.DateTime> Id {
             get {
                 return this.IdField;

@@ -113,6 +113,18 @@ namespace Jaldato.KTAREST
             
             return http;
         }
+        private static string JsonEscape(string value)
+        {
+            if (value == null) return string.Empty;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
+        }
         public bool GetMFPDevices()
         {
             bool retvalue = false;
@@ -123,7 +135,7 @@ namespace Jaldato.KTAREST
             {
                 Http http = GetHttpInstance();
                 RESTData.Url = $"{_serverURL}/{_path}/galtarix/kfs/api/v1/metrics/deviceconfigurationlist";
-                RESTData.PostData = "{\"Locale\":\"en-US\",\"Password\":\"" + _password + "\",\"Username\":\"" + _userId + "\",\"Vendors\":null}";
+                RESTData.PostData = "{\"Locale\":\"en-US\",\"Password\":\"" + JsonEscape(_password) + "\",\"Username\":\"" + JsonEscape(_userId) + "\",\"Vendors\":null}";
                 RESTData.Method = "POST";
                 http.ContentType = "application/json";
                 retvalue = http.ExecuteURL(RESTData.Url, RESTData.PostData, _timeout, out errorDescription);
@@ -134,7 +146,7 @@ namespace Jaldato.KTAREST
 
                 if (!string.IsNullOrEmpty(_password))
                 {
-                    RESTData.PostData = RESTData.PostData.Replace(_password, "******");
+                    RESTData.PostData = RESTData.PostData.Replace(JsonEscape(_password), "******");
                 }
                 http = null;
             }

@@ -55,7 +55,7 @@ namespace Jaldato.GaltarixKTA.Editors
             }
 
             spinPort.Minimum = 0;
-            spinPort.Maximum = 9999;
+            spinPort.Maximum = 65535;
         }
 
         // **************************************************************

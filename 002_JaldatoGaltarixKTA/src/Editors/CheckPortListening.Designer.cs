@@ -109,7 +109,7 @@ namespace Jaldato.GaltarixKTA.Editors
                 _settings = value ?? new CheckPortListeningSettings();
 
                 string cachedHost = Globals.Instance.CachedHost;
-                if (string.IsNullOrEmpty(cachedHost))
+                if (string.IsNullOrEmpty(cachedHost) && DefaultSettings != null)
                 {
                     cachedHost = DefaultSettings.Host;
                 }

@@ -117,7 +117,7 @@ namespace Jaldato.GaltarixKTA.Editors
                 // if the URL contains the host and there's a value in the cached host text, assign this
                 var host = Globals.Instance.CachedHost;
                 // Falls back to the default host when nothing has been cached.
-                if (string.IsNullOrEmpty(host))
+                if (string.IsNullOrEmpty(host) && base.DefaultSettings != null)
                 {
                     host = base.DefaultSettings.Host;
                 }

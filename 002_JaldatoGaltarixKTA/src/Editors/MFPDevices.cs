@@ -44,6 +44,16 @@ namespace Jaldato.GaltarixKTA.Editors
                 return false;
             }
 
+            if (!ctlThreshold2.isValid(ref theControl, out errMsg))
+            {
+                return false;
+            }
+
+            if (!ctlThreshold3.isValid(ref theControl, out errMsg))
+            {
+                return false;
+            }
+
             return base.IsValid(out theControl, out errMsg);
         }
 

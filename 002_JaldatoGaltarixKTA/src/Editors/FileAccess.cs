@@ -139,6 +139,10 @@ namespace Jaldato.GaltarixKTA.Editors
                 {
                     ctlThreshold.DoSetDefaultValues(_settings.DefaultOperator, _settings.DefaultThreshold1,
                         _settings.DefaultThreshold2);
+                    if (!string.IsNullOrEmpty(_settings.Operator))
+                        ctlThreshold.Operator = _settings.Operator;
+                    if (!string.IsNullOrEmpty(_settings.Threshold))
+                        ctlThreshold.ExpectedResponse = _settings.Threshold;
                     lblKey.Text = _settings.Key;
                     ctlThreshold.ComparisonOperatorEnabled = _settings.ComparisonOperatorEnabled;
                 }

@@ -103,8 +103,12 @@ namespace Jaldato.GaltarixKTA.Editors
                 databasePicker.SelectedSettings = _settings.DSN;
 
                 // Every assignment resets the threshold control to the settings' default operator
-                // and values, which by default are >= with 0 and 0.
+                // and values, which by default are >= with 0 and 0, then applies any saved values.
                 ctlThreshold.DoSetDefaultValues(_settings.DefaultOperator, _settings.DefaultThreshold1, _settings.DefaultThreshold2);
+                if (!string.IsNullOrEmpty(_settings.Operator))
+                    ctlThreshold.Operator = _settings.Operator;
+                if (!string.IsNullOrEmpty(_settings.Threshold))
+                    ctlThreshold.ExpectedResponse = _settings.Threshold;
             }
         }
     }

@@ -123,7 +123,13 @@ namespace Jaldato.GaltarixKTA.Editors
                 lblURLInfo.Text = _settings.URLInfo;
                 txtURL.Text = _settings.URL;
                 if (_settings.ShowThreshold)
+                {
                     ctlThreshold.DoSetDefaultValues(_settings.DefaultOperator, _settings.DefaultThreshold1, _settings.DefaultThreshold2);
+                    if (!string.IsNullOrEmpty(_settings.Operator))
+                        ctlThreshold.Operator = _settings.Operator;
+                    if (!string.IsNullOrEmpty(_settings.Threshold))
+                        ctlThreshold.ExpectedResponse = _settings.Threshold;
+                }
                 lblKey.Text = _settings.Key;
                 txtMediaTypes.Text = _settings.MediaTypes;
 

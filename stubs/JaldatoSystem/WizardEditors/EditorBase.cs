@@ -109,10 +109,24 @@ namespace JaldatoSystem.UserInterface.WizardEditors
         }
 
         /// <summary>The operator's text, such as ">=".</summary>
-        public string Operator => (string)comboOperator.SelectedItem;
+        public string Operator
+        {
+            get { return (string)comboOperator.SelectedItem; }
+            set { comboOperator.SelectedItem = value; }
+        }
 
         /// <summary>The threshold as text; "low,high" for "between".</summary>
-        public string ExpectedResponse => IsBetween ? txtValue1.Text.Trim() + "," + txtValue2.Text.Trim() : txtValue1.Text.Trim();
+        public string ExpectedResponse
+        {
+            get { return IsBetween ? txtValue1.Text.Trim() + "," + txtValue2.Text.Trim() : txtValue1.Text.Trim(); }
+            set
+            {
+                string[] values = value.Split(',');
+                txtValue1.Text = values[0];
+                if (values.Length > 1)
+                    txtValue2.Text = values[1];
+            }
+        }
 
         public bool ComparisonOperatorEnabled
         {

@@ -75,6 +75,9 @@ namespace Jaldato.GaltarixKTA.Tests
             postData = string.Empty;
             string userID, password, domain;
             GetUserNameAndPassword(out userID, out password, out domain);
+            userID = userID.EscapeDataString();
+            password = password.EscapeDataString();
+            domain = domain.EscapeDataString();
 
             string debugFlagTemp = debug ? DebugFlag : string.Empty;
 
@@ -146,7 +149,7 @@ namespace Jaldato.GaltarixKTA.Tests
                     url += "?ServerURL=" + MFPDevicesSettings.ServerUrl +
                             "&Path=" + MFPDevicesSettings.Path +
                             "&Monitor=<%=Monitor%>" +
-                            "&User=" + "E-" + MFPDevicesSettings.Credential +
+                            "&User=" + "E-" + MFPDevicesSettings.Credential.EscapeDataString() +
                             "&MinsOld=" + MFPDevicesSettings.MinsOld +
                             "&Timeout=" + Jaldato.GaltarixKTA.Globals.Instance.testTimeout.ToString() +
                             "&Debug=" + debugFlagTemp;

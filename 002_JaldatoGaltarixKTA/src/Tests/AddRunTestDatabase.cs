@@ -131,6 +131,9 @@ namespace Jaldato.GaltarixKTA.Tests
             postData = string.Empty;
             string userID, password, domain;
             GetUserNameAndPassword(out userID, out password, out domain);
+            userID = userID.EscapeDataString();
+            password = password.EscapeDataString();
+            domain = domain.EscapeDataString();
 
             string debugFlagTemp = debug ? DebugFlag : string.Empty;
 

@@ -274,7 +274,7 @@ namespace BackEnd.Tests
 
             (string url, string postData) = Build(select);
             Assert.Equal("http://localhost/JaldatoTests/Galtarix/KTACheckCoreWorkerTasks.aspx?ComputerName=" + host, url);
-            Assert.Equal("Thresholds=Worker1%2C5%2C50%3BWorker2%2C%2C&Domain =&UserID=&Password=&Metric=&Debug=", postData);
+            Assert.Equal("Thresholds=Worker1%2C5%2C50%3BWorker2%2C%2C&Domain=&UserID=&Password=&Metric=&Debug=", postData);
             Directory.Delete(folder, true);
         }
 

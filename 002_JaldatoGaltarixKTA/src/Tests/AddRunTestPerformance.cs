@@ -99,6 +99,9 @@ namespace Jaldato.GaltarixKTA.Tests
             string password;
             string domain;
             GetUserNameAndPassword(out userId, out password, out domain);
+            userId = userId.EscapeDataString();
+            password = password.EscapeDataString();
+            domain = domain.EscapeDataString();
             string debugStr = debug ? DebugFlag : String.Empty;
 
             Enums.PerformanceTest currentTest = Globals.Performance.currentTest;
@@ -113,7 +116,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsCoreWorkerWorkerTasks.ThresholdsUrl + 
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&Metric=" + Globals.metric1Name +
                             "&Debug=" + debugStr;
                     break;
@@ -124,7 +127,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsCoreWorkerWorkerThreadsActive.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&Metric=" + Globals.metric1Name +
                             "&Debug=" + debugStr;
                     break;
@@ -135,7 +138,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsCoreWorkerItemsQueue.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&Metric=" + Globals.metric1Name +
                             "&Debug=" + debugStr;
                     break;
@@ -146,7 +149,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsCoreWorkerSystemTasks.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&Metric=" + Globals.metric1Name +
                             "&Debug=" + debugStr;
                     break;
@@ -157,7 +160,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsCoreWorkerLockedActivities.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&Metric=" + Globals.metric1Name +
                             "&Debug=" + debugStr;
                     break;
@@ -170,7 +173,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsExportService.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&MetricChildProcess=" + Globals.metric1Name +
                             "&MetricActiveChildProcess=" + Globals.metric2Name +
                             "&MetricRestartChildProcess=" + Globals.metric3Name +
@@ -187,7 +190,7 @@ namespace Jaldato.GaltarixKTA.Tests
                             "ComputerName=" + Jaldato.GaltarixKTA.Globals.Instance.CachedConnectionInfo.Host;
 
                     postData = "Thresholds=" + formSettingsSearch.ThresholdsUrl +
-                            "&Domain =" + domain + "&UserID=" + userId + "&Password=" + password +
+                            "&Domain=" + domain + "&UserID=" + userId + "&Password=" + password +
                             "&MetricSearchRequestsHour=" + Globals.metric1Name +
                             "&MetricSearchRequests=" + Globals.metric2Name +
                             "&MetricSearchHits=" + Globals.metric3Name +

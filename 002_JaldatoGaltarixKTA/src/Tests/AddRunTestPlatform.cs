@@ -115,7 +115,8 @@ namespace Jaldato.GaltarixKTA.Tests
                     url = "http://" + Globals.testWebServer + "/JaldatoTests/Galtarix/WMICheckFreeDiskSpace.aspx?ComputerName=" +
                         Globals.Instance.CachedConnectionInfo.Host + "&DeviceID=" + freeSpaceSettings.Drive +
                         "&FreeSpace=" + freeSpaceSettings.ThresholdBytes;
-                    postData = "Domain=" + domain + "&UserID=" + userName + "&Password=" + password + "&Metric=" +
+                    postData = "Domain=" + domain.EscapeDataString() + "&UserID=" + userName.EscapeDataString() +
+                        "&Password=" + password.EscapeDataString() + "&Metric=" +
                         Globals.metric1Name + "&Debug=" + debugFlag;
                     break;
 
@@ -123,8 +124,8 @@ namespace Jaldato.GaltarixKTA.Tests
                     var servicesSettings = Globals.Platform.WMIServiceStateSettings;
                     url = "http://" + Globals.testWebServer + "/JaldatoTests/Galtarix/WMICheckServiceState.aspx?ComputerName=" +
                         Globals.Instance.CachedConnectionInfo.Host + "&State=Running";
-                    postData = "Names=" + servicesSettings.Names.EscapeDataString() + "&Domain=" + domain +
-                        "&UserID=" + userName + "&Password=" + password + "&Debug=" + debugFlag;
+                    postData = "Names=" + servicesSettings.Names.EscapeDataString() + "&Domain=" + domain.EscapeDataString() +
+                        "&UserID=" + userName.EscapeDataString() + "&Password=" + password.EscapeDataString() + "&Debug=" + debugFlag;
                     break;
 
                 case Enums.PlatformTest.WebServer:

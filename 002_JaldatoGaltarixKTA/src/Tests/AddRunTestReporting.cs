@@ -104,7 +104,7 @@ namespace Jaldato.GaltarixKTA.Tests
                         "&Mins=" + formSettingsDataAge.Mins.ToString() +
                         "&Operator=" + formSettingsDataAge.Operator +
                         "&Metric=" + Globals.metric1Name;
-                    postData = "Timeout=" + Globals.testTimeout.ToString() + "&UserID=" + userId + "&Password=" + password +
+                    postData = "Timeout=" + Globals.testTimeout.ToString() + "&UserID=" + userId.EscapeDataString() + "&Password=" + password.EscapeDataString() +
                         "&Debug=" + debugStr;
                     break;
 
@@ -116,7 +116,7 @@ namespace Jaldato.GaltarixKTA.Tests
                         "&Threshold=" + formSettingsRecordCount.Threshold +
                         "&Operator=" + formSettingsRecordCount.Operator +
                         "&Metric=" + Globals.metric1Name;
-                    postData = "Timeout=" + Globals.testTimeout.ToString() + "&UserID=" + userId + "&Password=" + password +
+                    postData = "Timeout=" + Globals.testTimeout.ToString() + "&UserID=" + userId.EscapeDataString() + "&Password=" + password.EscapeDataString() +
                         "&Debug=" + debugStr;
                     break;
 

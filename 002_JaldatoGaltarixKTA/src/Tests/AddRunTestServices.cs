@@ -92,7 +92,7 @@ namespace Jaldato.GaltarixKTA.Tests
                         "&Test3=" + settings.GetTestUrlParam(3).EscapeDataString() +
                         "&Test4=" + settings.GetTestUrlParam(4).EscapeDataString() +
                         "&Timeout=" + Globals.testTimeout +
-                        "&UserID=" + userName + "&Password=" + password + "&Debug=" + debugFlag;
+                        "&UserID=" + userName.EscapeDataString() + "&Password=" + password.EscapeDataString() + "&Debug=" + debugFlag;
                     break;
             }
             return true;

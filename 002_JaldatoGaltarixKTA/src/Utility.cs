@@ -79,7 +79,11 @@ namespace Jaldato.GaltarixKTA
                 {
                     // The second argument asks for the embedded colour management data in the file
                     // to be applied.
-                    image = Image.FromStream(fileStream, true);
+                    using (Image loadedImage = Image.FromStream(fileStream, true))
+                    {
+                        // Copy into a new bitmap so the returned image does not depend on the stream.
+                        image = new Bitmap(loadedImage);
+                    }
                 }
             }
             catch (Exception)

@@ -198,15 +198,15 @@ namespace Jaldato.GaltarixKTA
                 foreach (PropertyObjectBag dataObject in dataCollectionCounters)
                 {
                     object value = dataObject["Name"];
-                    if (value != null)
+                    if (value == null)
                     {
                         // There is no Name value in Galtarix KTA perf counters! Keep this code in case we should re-organize the
                         // logic sometimes in the future...
                         value = "";
                     }
-                    // Any row whose Name was non-null now adds an empty string, so the list holds
+                    // Any row whose Name was null now adds an empty string, so the list holds
                     // one blank entry per such row and passes the empty check whenever at least
-                    // one row had a name.
+                    // one row was returned.
                     if (value != null)
                     {
                         values.Add(value.ToString().Trim());

@@ -31,9 +31,9 @@ namespace Jaldato.GaltarixKTA
             Globals globals = new Globals();
             Globals.Instance = globals;
 
-            // Only a null or empty resource name marks a new monitor; the monitor name plays no
+            // Only a null or empty monitor name marks a new monitor; the resource name plays no
             // part in this test.
-            if (string.IsNullOrEmpty(resourceName))
+            if (string.IsNullOrEmpty(monitorName))
             {
                 globals.IsNewMonitor = true;
             }

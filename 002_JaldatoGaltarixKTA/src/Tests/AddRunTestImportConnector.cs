@@ -128,6 +128,9 @@ namespace Jaldato.GaltarixKTA.Tests
             // The credentials are read once, before the switch, so that any branch can add user,
             // password and domain to its post data.
             GetUserNameAndPassword(out userId, out password, out domain);
+            userId = userId.EscapeDataString();
+            password = password.EscapeDataString();
+            domain = domain.EscapeDataString();
             // When debug is off, the flag is empty, but the Debug parameter is still sent with no
             // value.
             string debugStr = debug ? DebugFlag : String.Empty;
@@ -143,11 +146,11 @@ namespace Jaldato.GaltarixKTA.Tests
                     if (ExchangeCounts.MailProtocol.Microsoft365 == formSettings.Protocol) {
                         string credPwProxy = String.Empty;
                         if (formSettings.credentialsProxy != null) {
-                            credPwProxy = "E-" + formSettings.credentialsProxy.Name;
+                            credPwProxy = "E-" + formSettings.credentialsProxy.Name.EscapeDataString();
                         }
                         string credPwMS365P = String.Empty;
                         if (formSettings.credentialsMS365P != null) {
-                            credPwMS365P = "E-" + formSettings.credentialsMS365P.Name;
+                            credPwMS365P = "E-" + formSettings.credentialsMS365P.Name.EscapeDataString();
                         }
                         // Count is fixed at 0 for the plain inbox test. The count test below sends
                         // the threshold in its place.
@@ -182,11 +185,11 @@ namespace Jaldato.GaltarixKTA.Tests
                     if (ExchangeCounts.MailProtocol.Microsoft365 == formSettingsCount.Protocol) {
                         string credPwProxy = String.Empty;
                         if (formSettingsCount.credentialsProxy != null) {
-                            credPwProxy = "E-" + formSettingsCount.credentialsProxy.Name;
+                            credPwProxy = "E-" + formSettingsCount.credentialsProxy.Name.EscapeDataString();
                         }
                         string credPwMS365P = String.Empty;
                         if (formSettingsCount.credentialsMS365P != null) {
-                            credPwMS365P = "E-" + formSettingsCount.credentialsMS365P.Name;
+                            credPwMS365P = "E-" + formSettingsCount.credentialsMS365P.Name.EscapeDataString();
                         }
                         url = "http://" + Globals.testWebServer + "/JaldatoTests/Email/Microsoft365Counts.aspx" +
                             "?TenantName=" + formSettingsCount.testTenantName + "&ClientId=" + formSettingsCount.testClientId +

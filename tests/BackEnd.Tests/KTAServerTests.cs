@@ -39,8 +39,10 @@ namespace BackEnd.Tests
         {
             using (StartServer(out string address))
             {
-                Assert.False(new KTAWebService().Login(address, "admin", "wrong", false, out string errorMsg));
+                KTAWebService service = new KTAWebService();
+                Assert.False(service.Login(address, "admin", "wrong", false, out string errorMsg));
                 Assert.Equal("Invalid user name or password.", errorMsg);
+                service.LogOff();    // no session to end, and no error
             }
         }
 

@@ -27,6 +27,10 @@ namespace BackEnd.Tests
                 Assert.Equal(server.Answer, rest.RESTData.Response);
                 Assert.Contains("\"Password\":\"******\"", rest.RESTData.PostData);
                 Assert.DoesNotContain("secret", rest.RESTData.PostData);
+
+                REST domainUser = new REST(server.Url, "TotalAgility", @"corp\admin", "secret", "", 10);
+                Assert.True(domainUser.GetMFPDevices());
+                Assert.Contains(@"""Username"":""corp\\admin""", server.Requests[1].Body);    // a JSON string escapes the backslash
             }
         }
 

@@ -66,6 +66,10 @@ namespace BackEnd.Tests
                 Assert.StartsWith("application/x-www-form-urlencoded", request.ContentType);
                 Assert.Equal("Server=kta01&SSL=1&Path=&ShowResponses=&MetricOverall=&Timeout=60&Domain=&User=E-KTAAdmin&Password=&Debug=", request.Body);
                 Assert.Equal("GALTARIX TEST OK", test.TestResult);
+
+                globals.CachedConnectionInfo.Credentials = new CredentialDetail("R&D admin", "admin", "secret");
+                Assert.True(test.Run(), test.LastError);
+                Assert.Contains("&User=E-R%26D%20admin&", server.Requests[1].Body);
             }
         }
 

@@ -213,6 +213,11 @@ namespace BackEnd.Tests
             Get<ComboBox>(threshold, "comboOperator").SelectedItem = ">";
             Get<TextBox>(threshold, "txtValue1").Text = "3";
             Get<TextBox>(editor, "txtVersionsThreshold").Text = "7.9";
+            TextBox vendorCount = Get<TextBox>(Get<NumberResponse>(editor, "ctlThreshold2"), "txtValue1");
+            vendorCount.Text = "many";
+            Assert.False(select.isValid(out Control control, out _));
+            Assert.Same(vendorCount, control);
+            vendorCount.Text = "1";
 
             (string url, string postData) = Build(select, "optMetric1");
             Assert.Equal("http://localhost/JaldatoTests/Galtarix/KTACheckMFPDevices.aspx?ServerURL=https://kta:443&Path=TA&Monitor=<%=Monitor%>&User=E-&MinsOld=30&Timeout=60&Debug=", url);
@@ -255,6 +260,36 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ReportingRecordCountKeepsTheThresholdEnteredWhenTheUserComesBack()
+        {
+            SelectTestWizardPage select = Open(Component.Reporting, 1);
+            EditorBase editor = Editor(select);
+            Get<TextBox>(editor, "txtHost").Text = "kta-rpt";
+            Get<ComboBox>(Get<DatabasePicker>(editor, "databasePicker"), "comboDSN").Text = "Staging";
+            NumberResponse threshold = Get<NumberResponse>(editor, "ctlThreshold");
+            Get<ComboBox>(threshold, "comboOperator").SelectedItem = "<";
+            Get<TextBox>(threshold, "txtValue1").Text = "500";
+            Press("&Next >");
+            Press("< &Back");
+
+            (string url, string postData) = Build(select);
+            Assert.Equal("http://localhost/JaldatoTests/Galtarix/KTAStageRecordCount.aspx?Server=kta-rpt&DSN=Staging&Threshold=500&Operator=<&Metric=", url);
+            Assert.Equal("Timeout=60&UserID=&Password=&Debug=", postData);
+        }
+
+        [Fact]
+        public void ImportConnectorVoipServerSendsAPortAbove9999()
+        {
+            SelectTestWizardPage select = Open(Component.ImportConnector, 9);
+            EditorBase editor = Editor(select);
+            Get<TextBox>(editor, "txtServer").Text = "kta-voip";
+            Get<SafeNumericUpDown>(editor, "spinPort").Value = 15060;
+
+            (string url, _) = Build(select);
+            Assert.Equal("http://localhost/JaldatoTests/Galtarix/GaltarixCheckPortListening.aspx?Server=kta-voip&Port=15060&UDP=1&Debug=", url);
+        }
+
+        [Fact]
         public void PerformanceSendsTheCountersTheHostListsWithTheirLimits()
         {
             string host = "kta-perf-" + Guid.NewGuid().ToString("N");
@@ -263,6 +298,9 @@ namespace BackEnd.Tests
             WMIHelper check = new WMIHelper(host, null);
             check.GetKTACoreWorkerWorkerTasks();
             Assert.Null(check.LastError);    // a failed listing would show a dialog
+            File.WriteAllText(Path.Combine(folder, "Win32_PerfFormattedData_KTACoreWorkerLockedActivities_KTACoreWorkerLockedActivities.txt"), "Count=2\n");
+            Assert.Equal(new[] { "" }, check.GetKTACoreWorkerLockedActivities());    // these counters carry no Name
+            Assert.Null(check.LastError);
 
             SelectTestWizardPage select = Open(Component.Performance, 0);
             EditorBase editor = Editor(select);

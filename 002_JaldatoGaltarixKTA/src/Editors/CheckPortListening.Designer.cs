@@ -55,7 +55,7 @@ namespace Jaldato.GaltarixKTA.Editors
             }
 
             spinPort.Minimum = 0;
-            spinPort.Maximum = 9999;
+            spinPort.Maximum = 65535;
         }
 
         // **************************************************************
@@ -109,7 +109,7 @@ namespace Jaldato.GaltarixKTA.Editors
                 _settings = value ?? new CheckPortListeningSettings();
 
                 string cachedHost = Globals.Instance.CachedHost;
-                if (string.IsNullOrEmpty(cachedHost))
+                if (string.IsNullOrEmpty(cachedHost) && DefaultSettings != null)
                 {
                     cachedHost = DefaultSettings.Host;
                 }

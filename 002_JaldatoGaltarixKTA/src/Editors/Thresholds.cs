@@ -25,7 +25,7 @@ namespace Jaldato.GaltarixKTA.Editors
 		{
 			// Handles only errors raised while committing an edit; errors in other contexts keep
 			// the grid's default handling.
-			if (((int)DataGridViewDataErrorContexts.Commit & (int)e.Context) == ((int)DataGridViewDataErrorContexts.Commit))
+			if ((DataGridViewDataErrorContexts.Commit & e.Context) == DataGridViewDataErrorContexts.Commit)
 			{
 				SystemSounds.Beep.Play();
 				// Suppresses the exception dialog and, with Cancel false, does not hold the user

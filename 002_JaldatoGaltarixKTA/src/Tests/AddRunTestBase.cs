@@ -84,7 +84,7 @@ namespace Jaldato.GaltarixKTA.Tests
                     JaldatoSystem.UserInterface.Utility.DoShowInfoDialog((IWin32Window)null, Jaldato.GaltarixKTA.Properties.Resources.strAddTestOK, Jaldato.GaltarixKTA.Properties.Resources.strWizTitle);
                     return;
                 }
-                JaldatoSystem.UserInterface.Utility.DoShowErrorDialog((Control)null, string.Format(Jaldato.GaltarixKTA.Properties.Resources.strAddTestFail, LastError), Jaldato.GaltarixKTA.Properties.Resources.strWizTitle);
+                JaldatoSystem.UserInterface.Utility.DoShowErrorDialog(null, string.Format(Jaldato.GaltarixKTA.Properties.Resources.strAddTestFail, LastError), Jaldato.GaltarixKTA.Properties.Resources.strWizTitle);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Jaldato.GaltarixKTA.Tests
                         return;
                     }
                 }
-                JaldatoSystem.UserInterface.Utility.DoShowErrorDialog((Control)null, string.Format(Jaldato.GaltarixKTA.Properties.Resources.strRunTestFail, LastError), Jaldato.GaltarixKTA.Properties.Resources.strWizTitle);
+                JaldatoSystem.UserInterface.Utility.DoShowErrorDialog(null, string.Format(Jaldato.GaltarixKTA.Properties.Resources.strRunTestFail, LastError), Jaldato.GaltarixKTA.Properties.Resources.strWizTitle);
             }
         }
 

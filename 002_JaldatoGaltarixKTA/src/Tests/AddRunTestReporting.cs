@@ -181,7 +181,7 @@ namespace Jaldato.GaltarixKTA.Tests
                 PointF iconScalingFactor = new PointF(1, 1);
 
                 // Set the diagram node font size for the resource to be the maximum default font size
-                int fontSize = (int)JaldatoSystem.UserInterface.MonitorDiagram.Constants.defaultFontSize;
+                int fontSize = JaldatoSystem.UserInterface.MonitorDiagram.Constants.defaultFontSize;
 
                 // Has the monitor diagram settings been changed and not saved?
                 bool save = true;

@@ -703,7 +703,7 @@ namespace Jaldato.GaltarixKTA.WizardPages
             // The editor is looked up by its control Name in the container, so each editor type
             // needs a distinct Name. Several items share one editor instance, such as the Ping
             // editor for all connectivity tests, and that editor is simply shown again.
-            string key = ((Control)item.Editor).Name;
+            string key = item.Editor.Name;
             this.DoShowEditor(key);
 
             switch (Globals.galtarixComponent)

@@ -70,12 +70,10 @@ namespace Jaldato.GaltarixKTA
             try
             {
                 // Use Streams instead of Image.FromFile since that locks the file.
-                FileAccess fileAccessRead = FileAccess.Read;
                 // ReadWrite sharing lets the file be opened while another process has it open for
                 // writing, and the stream closes as soon as the image is read, so the file is not
                 // held open afterwards.
-                FileShare fileShareReadWrite = FileShare.ReadWrite;
-                using (var fileStream = new FileStream(filename, FileMode.Open, fileAccessRead, fileShareReadWrite))
+                using (var fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     // The second argument asks for the embedded colour management data in the file
                     // to be applied.

@@ -50,8 +50,7 @@ namespace Jaldato.GaltarixKTA
             // Create the wizard dialog and open it modally.
             Form wizard = KTA_Manager.CreateShell();
             // The wizard's result is passed back unchanged to the host that opened it.
-            DialogResult dr = wizard.ShowDialog(owner);
-            return dr;
+            return wizard.ShowDialog(owner);
         }
     }
 }

@@ -113,18 +113,6 @@ namespace Jaldato.KTAREST
             
             return http;
         }
-        private static string JsonEscape(string value)
-        {
-            if (value == null) return string.Empty;
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
-                else if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else sb.Append(c);
-            }
-            return sb.ToString();
-        }
         public bool GetMFPDevices()
         {
             bool retvalue = false;
@@ -135,7 +123,7 @@ namespace Jaldato.KTAREST
             {
                 Http http = GetHttpInstance();
                 RESTData.Url = $"{_serverURL}/{_path}/galtarix/kfs/api/v1/metrics/deviceconfigurationlist";
-                RESTData.PostData = "{\"Locale\":\"en-US\",\"Password\":\"" + JsonEscape(_password) + "\",\"Username\":\"" + JsonEscape(_userId) + "\",\"Vendors\":null}";
+                RESTData.PostData = "{\"Locale\":\"en-US\",\"Password\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(_password) + "\",\"Username\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(_userId) + "\",\"Vendors\":null}";
                 RESTData.Method = "POST";
                 http.ContentType = "application/json";
                 retvalue = http.ExecuteURL(RESTData.Url, RESTData.PostData, _timeout, out errorDescription);
@@ -146,7 +134,7 @@ namespace Jaldato.KTAREST
 
                 if (!string.IsNullOrEmpty(_password))
                 {
-                    RESTData.PostData = RESTData.PostData.Replace(JsonEscape(_password), "******");
+                    RESTData.PostData = RESTData.PostData.Replace(System.Web.HttpUtility.JavaScriptStringEncode(_password), "******");
                 }
                 http = null;
             }

@@ -204,6 +204,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ClientsMFPDevicesSendsTheServerThresholdsAndTheMetricsTicked()
         {
+            Globals.Instance.Clients.MFPDevicesSettings = new MFPDevicesSettings { OperatorNoContactCount = "<=", ThresholdNoContactCount = "2" };
             SelectTestWizardPage select = Open(Component.Clients, 4);
             EditorBase editor = Editor(select);
             Get<TextBox>(editor, "txtHost").Text = "https://kta:443";
@@ -221,7 +222,7 @@ namespace BackEnd.Tests
 
             (string url, string postData) = Build(select, "optMetric1");
             Assert.Equal("http://localhost/JaldatoTests/Galtarix/KTACheckMFPDevices.aspx?ServerURL=https://kta:443&Path=TA&Monitor=<%=Monitor%>&User=E-&MinsOld=30&Timeout=60&Debug=", url);
-            Assert.Equal("DeviceCountThreshold=>,3&VendorCountThreshold=>=,1&NoContactThreshold==,0&VersionThreshold=7.9" +
+            Assert.Equal("DeviceCountThreshold=>,3&VendorCountThreshold=>=,1&NoContactThreshold=<=,2&VersionThreshold=7.9" +
                 "&MetricDeviceCount=Galtarix.KTA.MFP.Device.TotalCount&MetricVendorCount=&MetricVersionCount=&MetricNoContactCount=", postData);
         }
 

@@ -81,8 +81,8 @@ namespace Jaldato.GaltarixKTA.Editors
             }
             set
             {
-                // Threshold controls get defaults only on the first assignment, so later
-                // assignments leave the user's entries alone. Totals default to >= 1 and
+                // Threshold controls get defaults on the first assignment; every assignment then
+                // shows the stored operators and thresholds. Totals default to >= 1 and
                 // no-contact to = 0, matching the MFPDevicesSettings field defaults.
                 if (_settings == null)
                 {
@@ -103,6 +103,12 @@ namespace Jaldato.GaltarixKTA.Editors
                 this.DefaultSettings.Credentials = credentialsPicker1.SelectedCredentials;
                 credentialsPicker1.SelectedCredentialName = _settings.Credential;
                 txtVersionsThreshold.Text = _settings.ThresholdVersions;
+                ctlThreshold.Operator = _settings.OperatorTotalCount;
+                ctlThreshold.ExpectedResponse = _settings.ThresholdTotalCount;
+                ctlThreshold2.Operator = _settings.OperatorVendorCount;
+                ctlThreshold2.ExpectedResponse = _settings.ThresholdVendorCount;
+                ctlThreshold3.Operator = _settings.OperatorNoContactCount;
+                ctlThreshold3.ExpectedResponse = _settings.ThresholdNoContactCount;
                 
             }
         }
